@@ -1,0 +1,99 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// Baby-stage coin row: coins sit under their position objects and the row scrolls at the base map
+/// speed.
+/// </summary>
+public class BabyCoinPattern : MonoBehaviour
+{
+
+    public GameObject coin;
+    public GameObject cash;
+
+
+    private ItemPosition[] positions;
+
+
+    private List<GameObject> coins = new List<GameObject>();
+
+    // Start is called before the first frame update
+    void Start()
+    {
+        positions = GetComponentsInChildren<ItemPosition>();
+
+        SetItems();
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        if (PlayerStateManager.Instance.playerAgeState == "Baby" && GameStateManager.Instance.isGameStart == true)
+        {
+            if (GameStateManager.Instance.IsRewind == true)
+            {
+                if (GameStateManager.Instance.gameState == 2)
+                {
+                    transform.Translate(new Vector2(GameStateManager.Instance.entireMapSpeed.x, 0) * Time.deltaTime);
+                }
+            }
+            else
+            {
+                if (GameStateManager.Instance.gameState == 2)
+                {
+                    transform.Translate(new Vector2(GameStateManager.mapSpeedX_1, 0) * Time.deltaTime);
+                }
+            }
+        }
+
+        for (int i = 0; i < coins.Count; i++)
+        {
+            if (coins[i].GetComponent<Items>().isEat == false)
+            {
+                if (coins[i].transform.position.x <= -3 || coins[i].transform.position.x >= 4)
+                {
+                    coins[i].gameObject.SetActive(false);
+                }
+                else
+                {
+                    if (GameStateManager.Instance.IsRewind == false)
+                    {
+                        if (coins[i].activeInHierarchy == false && GameStateManager.Instance.IsRewind == false && coins[i].GetComponent<Items>().ownType == IndexManager.아이템_보석)
+                        {
+                            SoundManager.PlaySound("12_sfx_ShootingStar");
+                        }
+                        coins[i].gameObject.SetActive(true);
+                    }
+                    else
+                    {
+                        coins[i].gameObject.SetActive(false);
+                    }
+                }
+            }
+        }
+    }
+
+    private void SetItems()
+    {
+        for (int i = 0; i < positions.Length; i++)
+        {
+            if (i == positions.Length - 1)
+            {
+                // The roll on the last position spawns nothing, so that slot always stays empty.
+                if (GameStateManager.Instance.Percent_Calculation(40f))
+                {
+                }
+            }
+            else
+            {
+                GameObject go = Instantiate(coin);
+                go.transform.SetParent(positions[i].transform);
+                go.transform.localPosition = new Vector2(0, 0);
+                go.transform.localScale = new Vector3(1, 1, 1);
+                go.SetActive(true);
+                coins.Add(go);
+            }
+            
+        }
+    }
+}

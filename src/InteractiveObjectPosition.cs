@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Empty marker component; carries no data or behaviour.
+/// </summary>
+public class InteractiveObjectPosition : MonoBehaviour{
+
+}

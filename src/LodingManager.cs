@@ -1,0 +1,11 @@
+using Michsky.MUIP;
+using UnityEngine;
+using DG.Tweening;
+
+public class LodingManager : MonoBehaviour
+{
+    /// <summary>
+    /// Never read or written in the code shown.
+    /// </summary>
+    bool nextScene = false;
+}
