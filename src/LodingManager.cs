@@ -1,6 +1,4 @@
-using Michsky.MUIP;
 using UnityEngine;
-using DG.Tweening;
 
 public class LodingManager : MonoBehaviour
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using AssemblyCSharp;
-using DG.Tweening;
 using UnityEngine;
 using UnityEngine.Advertisements;
 

@@ -2,8 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Advertisements;
 using UnityEngine.Purchasing;
-using UnityEngine.SceneManagement;
-using DG.Tweening;    
 
 public partial class PlayerObjects : MonoBehaviour
 {

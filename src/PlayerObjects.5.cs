@@ -1,7 +1,5 @@
 using UnityEngine;
-using UnityEngine.EventSystems;
 using System.Collections;
-using DG.Tweening;
 using System.Collections.Generic;
 
 public partial class PlayerObjects : MonoBehaviour {

@@ -65,6 +65,9 @@ public struct EntireObject
     {
         return indexCount;
     }
+    /// <summary>
+    /// As a struct, this changes only this copy; write it back after reading from a collection.
+    /// </summary>
     public void SetIndex(int idx)
     {
         indexCount = idx;
