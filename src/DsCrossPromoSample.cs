@@ -64,7 +64,11 @@ public class DsCrossPromoSample : MonoBehaviour {
 		showPromoIcon (res.info);
 	}
 
-	private void onDsPromotionReward(int promoKey, string reward) {
+	// Called with the promotion service's reward; a promotion key already paid pays nothing.
+	public void onDsPromotionReward(int promoKey, string reward) {
+		if (_userInfoMgr.getDsPromotionCompleteKey ().Contains (promoKey)) {
+			return;
+		}
 
 		UnityEngine.Debug.Log("onDsPromotionReward promotion Key : "
 			+promoKey + ", reward : " + reward);

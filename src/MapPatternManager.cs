@@ -8,11 +8,10 @@ public class MapPatternManager : MonoBehaviour {
 	
 	private MapPatternIndexSelector[] mapSelector;
 
-	// Use this for initialization
-	void Start ()
+	// Filled in Awake, before ScenesManager.Start lays the first tiles; order follows the child
+	// hierarchy.
+	void Awake ()
 	{	
-		// Filled in Start, so calls made before Start has run see a null array; order follows the
-		// child hierarchy.
 		mapSelector = GetComponentsInChildren<MapPatternIndexSelector>();
 	}
 	

@@ -14,6 +14,12 @@ public class NewLoadingManager : MonoBehaviour
 	{
     }
 
+	// The scene fills the bar; each frame checks whether it is full.
+	void Update ()
+	{
+		GoingToMainScene();
+	}
+
 	private void GoingToMainScene()
 	{
 		// Acts only when the bar is exactly full, compared with float equality.

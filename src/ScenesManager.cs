@@ -30,6 +30,8 @@ public class ScenesManager : MonoBehaviour
     void Start()
     {
         CreateInitMapObject();
+        // The eight first tiles are laid; only tiles counted after them are replaced.
+        ownCount = VariableManager.Instance.entireCount;
     }
 
     // Update is called once per frame
@@ -54,8 +56,7 @@ public class ScenesManager : MonoBehaviour
 
     void CheckEntireCountIsChanged()
     {
-        // ownCount is private and never assigned in this class, so it stays 0 and any nonzero
-        // entireCount passes this check.
+        // entireCount rises when a tile leaves at x <= -640; ownCount follows it as tiles are laid.
         if (ownCount != VariableManager.Instance.entireCount)
         {
             if (VariableManager.Instance.isSelectJooboo == false)
@@ -67,6 +68,10 @@ public class ScenesManager : MonoBehaviour
 
     void UpdateBackground()
     {
+        // The tile that left at -640 - spareX comes back eight tiles (8 x 160) further on, behind
+        // the last one.
+        ownCount = VariableManager.Instance.entireCount;
+        CreatBackground(mapPatternManager, new Vector2(640 - VariableManager.Instance.spareX, VariableManager.Instance.mapYPosition));
     }
 
 

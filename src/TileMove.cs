@@ -10,8 +10,8 @@ public class TileMove : MonoBehaviour
 
     public int tileNumber;
     public int tileID;
-    // Start is called before the first frame update
-    void Start()
+    // Awake, so that SetSprite right after Instantiate (ScenesManager.CreatBackground) finds mySpr.
+    void Awake()
     {
         mySpr = gameObject.GetComponent<UI2DSprite>();
   
