@@ -12,7 +12,7 @@ public class HeroStorm : MonoBehaviour
         // Tile indices below follow the order of GetComponentsInChildren, so reordering child
         // objects changes which tiles get the hero sprites.
         tiles = GetComponentsInChildren<Tiles>();
-
+        SetSpriteHero();
     }
 
     // Update is called once per frame

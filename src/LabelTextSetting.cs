@@ -23,11 +23,11 @@ public class LabelTextSetting : MonoBehaviour {
     {
         if (scriptID == 30013)
         {
-            myTxt.text = VariableManager.Instance.money.ToString();
+            myTxt.text = PlayerStateManager.Instance.money.ToString();
         }
         else if (scriptID == 30014)
         {
-            myTxt.text = VariableManager.Instance.cash.ToString();
+            myTxt.text = PlayerStateManager.Instance.cash.ToString();
         }
     }
 }

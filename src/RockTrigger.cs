@@ -17,4 +17,13 @@ public class RockTrigger : MonoBehaviour {
         rockFallObj.SetActive(true);
         justRockObj.SetActive(false);
     }
+
+    // The character walking into the trigger makes the rock fall.
+    void OnTriggerEnter2D(Collider2D collision)
+    {
+        if (collision.tag == "Character")
+        {
+            SetRock();
+        }
+    }
 }

@@ -6,7 +6,6 @@ public class ScenesManager : MonoBehaviour
 
     public GameObject[] sceneEssentialObject;
 
-    private Character character;
     public Player player;
 
 

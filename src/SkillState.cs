@@ -64,6 +64,10 @@ public class SkillState : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
+        // Levels follow the ones that the game raises.
+        skillActLevel = PlayerSkillManager.instance.activeSkillLevel;
+        skillFreindLevel = PlayerSkillManager.instance.friendSkillLevel;
+        skillFamilyLevel = PlayerSkillManager.instance.familySkillLevel;
         // Blinking only starts after a skill has become ready once.
         if(isSkillInit)
         TimeDelta();
@@ -71,14 +75,14 @@ public class SkillState : MonoBehaviour {
     }
 
     /// <summary>
-    /// Cooldown steps on changes of the shared counter rather than on time: 0.05 per change, so 20
-    /// changes from 1.
+    /// While a skill cools down, cooltime follows PlayerSkillManager's, which drains 0.07 a second
+    /// in play, so it is ready after 15 seconds.
     /// </summary>
     void TimeWithEntireCount()
     {
-        if (CountIsChanged() == true && isSkilled == true)
+        if (isSkilled == true)
         {
-            cooltime -= 0.05f;
+            cooltime = PlayerSkillManager.instance.playerSkillCooltime;
             if(cooltime <= 0f)
             {
                 isSkilled = false;
@@ -106,12 +110,15 @@ public class SkillState : MonoBehaviour {
     }
 
     /// <summary>
-    /// Starts a full cooldown and resets every icon to its idle form.
+    /// Uses the active skill (the skill button's handler): starts a full cooldown and resets every
+    /// icon to its idle form.
     /// </summary>
     public void SetCooltimeRutine()
     {
         isSkilled = true;
         cooltime = 1f;
+        PlayerSkillManager.instance.playerSkillCooltime = cooltime;
+        PlayerSkillManager.instance.isUseActiveSkill = true;
         InitEachSkillAct();
     }
 

@@ -30,11 +30,11 @@ public class StateBarGridBranking : MonoBehaviour {
 
     void TickTime()
     {
-        // ID 0 follows the health warning flag and ID 1 the happiness one; when a flag is off, the
-        // sprite stays hidden.
+        // ID 0 flashes while the player's health is at 0.4 or below and ID 1 while happiness is;
+        // otherwise the sprite stays hidden.
         if (scriptID == 0)
         {
-            if (VariableManager.Instance.hpBlankActive == true)
+            if (PlayerStateManager.Instance.playerHp <= 0.4f)
             {
                 if (brank)
                 {
@@ -54,7 +54,7 @@ public class StateBarGridBranking : MonoBehaviour {
         }
         else if (scriptID == 1)
         {
-            if (VariableManager.Instance.happyBlankActive == true)
+            if (PlayerStateManager.Instance.playerHappy <= 0.4f)
             {
                 if (brank)
                 {

@@ -22,11 +22,11 @@ public class StateBarSetting : MonoBehaviour {
     void Update () {
         if (scriptID == 30011)
         {
-            mySpr.fillAmount = VariableManager.Instance.hp;
+            mySpr.fillAmount = PlayerStateManager.Instance.playerHp;
         }
         else if (scriptID == 30012)
         {
-            mySpr.fillAmount = VariableManager.Instance.happy;
+            mySpr.fillAmount = PlayerStateManager.Instance.playerHappy;
         }
     }
 }

@@ -4,7 +4,6 @@ public class TileMove : MonoBehaviour
 {
 
     private ScenesManager sceneManager;
-    private Character character;
 
     private UI2DSprite mySpr;
 
