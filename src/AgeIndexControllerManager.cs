@@ -38,4 +38,26 @@ public class AgeIndexControllerManager : MonoBehaviour{
 
     public const int 직장전_직장후 = 84;
 
+    // How far the map has run in this life (map speed × seconds).
+    public float distance = 0f;
+
+    // The player grows up with the distance; between lives it starts again from 0.
+    void Update()
+    {
+        if (!GameStateManager.Instance.isGameStart)
+        {
+            distance = 0f;
+            return;
+        }
+        if (GameStateManager.Instance.gameState != IndexManager.게임_진행) return;
+        distance -= GameStateManager.Instance.entireMapSpeed.x * Time.deltaTime;
+        if (distance >= 청소년취미후_청년기)
+            PlayerStateManager.Instance.playerAgeState = "Adult";
+        else if (distance >= 아동기_청소년취미전)
+            PlayerStateManager.Instance.playerAgeState = "Student";
+        else if (distance >= 유년기_아동기)
+            PlayerStateManager.Instance.playerAgeState = "Child";
+        else
+            PlayerStateManager.Instance.playerAgeState = "Baby";
+    }
 }

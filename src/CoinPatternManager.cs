@@ -44,6 +44,12 @@ public class CoinPatternManager : MonoBehaviour
         realItemPattern = itemPattern[Random.Range(0, itemPattern.Count)];
 
 	}
+	// Spawning starts as a life starts.
+	void Update()
+	{
+		if (!isCoinCreated && GameStateManager.Instance.isGameStart)
+			StartCreatingItmeCourutine();
+	}
 	//맵이 생성된 이후 같이 Coin 생성
 	public void StartCreatingItmeCourutine()
 	{

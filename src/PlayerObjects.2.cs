@@ -7,14 +7,13 @@ public partial class PlayerObjects : MonoBehaviour
 {
     /// <summary>
     /// Picks the rewind-screen narration for a partner moment and writes it to
-    /// RewindManager.Ins.RewindLabel.text. The choice is made in this order: target.state first,
-    /// with isGirlGetoff only when the state is not 1, 0 or 3. Then interactionID for proposals or
-    /// isMarried for the breakup path. Then playerCharacterType 0 to 4, and last the
-    /// familySkillLevel and playerHappy bands. Only interactionID comes from rewindStateStruct.
-    /// Personality, skill, happiness and marriage are read from the managers at the moment this
-    /// runs, so the narration follows the player's current values rather than anything stored with
-    /// the rewind point. When no branch matches, the label is not touched and keeps whatever text
-    /// it showed before.
+    /// RewindManager.Ins.RewindLabel.text. The choice is made in this order: the recorded
+    /// objectState first (1 accepted, 2 refused), with isGirlGetoff only when the state is not 1, 0
+    /// or 3. Then interactionID for proposals or isMarried for the breakup path. Then
+    /// playerCharacterType 0 to 4, and last the familySkillLevel and playerHappy bands. The outcome
+    /// and interactionID come from rewindStateStruct, and RewindPop has put the recorded happiness
+    /// back; personality, skill and marriage are read from the managers at the moment this runs.
+    /// When no branch matches, the label is not touched and keeps whatever text it showed before.
     /// </summary>
     private void RewindGirlFriend(InteractionObject target, RewindStateStruct rewindStateStruct)
     {
@@ -30,7 +29,7 @@ public partial class PlayerObjects : MonoBehaviour
         // States 1, 0 and 3 are tested before the breakup flag and pick from the same proposal
         // texts with the same bands. A text or threshold change meant for all of them has to be
         // made in each of the three blocks to keep them matching.
-        if (target.state == 1)
+        if (rewindStateStruct.objectState == 1)
         {
             parentsObject.PlayerStateActivetrue();
 
@@ -568,7 +567,7 @@ public partial class PlayerObjects : MonoBehaviour
                 }
             }
         }
-        else if (target.state == 0)
+        else if (rewindStateStruct.objectState == 0)
         {
             // State 0 repeats the state 1 selection key for key. Like state 1, it calls
             // PlayerStateActivetrue before writing the label and leaves isGirlGetoff alone.
@@ -1072,7 +1071,7 @@ public partial class PlayerObjects : MonoBehaviour
                 }
             }
         }
-        else if (target.state == 3)
+        else if (rewindStateStruct.objectState == 3)
         {
             // State 3 also picks proposal text with the same keys as states 1 and 0. A state of 2,
             // or any value other than 0, 1 and 3, skips all three proposal blocks and can only
@@ -1574,7 +1573,7 @@ public partial class PlayerObjects : MonoBehaviour
         }
         else if (!parentsObject.isGirlGetoff)
         {
-            // The breakup path is reached only when target.state is not 1, 0 or 3 and isGirlGetoff
+            // The breakup path is reached only when the recorded state is not 1, 0 or 3 and isGirlGetoff
             // is still false. Because the flag is set at the end of this block, this narration
             // appears at most once until something else clears it. Later calls with such a state
             // fall through every branch: no text is set and PlayerStateActivetrue is not called.

@@ -1,7 +1,82 @@
 using UnityEngine;
 
+/// <summary>
+/// The player avatar, a child of PlayerObjectManager's object ("PlayerAppearnaceManager") that
+/// carries the player's collider. This main part records each interaction for the rewind and
+/// narrates the records that RewindManager hands back; the other parts hold the narration cases,
+/// the car, the ending and the fire flash.
+/// </summary>
 public partial class PlayerObjects : MonoBehaviour
 {
+    public PlayerObjectManager parentsObject;
+    // The ID of the record being rewound; RewindInterAction narrates only that object.
+    public int tmpInteractiveId;
+    // The adult firefighter's walk and jump sprites, flashed red by HeatFire.
+    public UI2DSprite adultFireSpr;
+    public UI2DSprite adultFireSprJump;
+
+    void Awake()
+    {
+        parentsObject = GetComponentInParent<PlayerObjectManager>();
+    }
+
+    // The player meets an object while playing: a car takes him, fire burns him, the death
+    // trigger ends the life.
+    void OnTriggerEnter2D(Collider2D collision)
+    {
+        InteractionObject target = collision.GetComponent<InteractionObject>();
+        if (target == null || GameStateManager.Instance.IsRewind) return;
+        if (target.interactionID >= 60060 && target.interactionID <= 60065)
+            CarProcess(target);
+        else if (target.interactionID == 60137 || target.interactionID == 60138)
+            HeatFire();
+        else if (target.interactionID == 60110)
+        {
+            // Recorded like any interaction: PlayingEnd sets it going.
+            SaveData(target);
+            StartCoroutine(PlayingEnd(target));
+        }
+    }
+
+    // PlayerObjectManager.StartInteractive: an interaction started while playing is recorded.
+    public void InterActionStart(InteractionObject target)
+    {
+        if (!GameStateManager.Instance.IsRewind) SaveData(target);
+    }
+
+    // RewindManager hands back a record, latest first: the player's look, age and happiness go
+    // back to that moment, and the event's narration line shows.
+    public void RewindPop(RewindStateStruct rewindStateStruct)
+    {
+        tmpInteractiveId = rewindStateStruct.interaction.interactionID;
+        parentsObject.playerAppearance = rewindStateStruct.playerAppearance;
+        PlayerStateManager.Instance.playerAgeState = rewindStateStruct.playerAgeState;
+        PlayerStateManager.Instance.playerHappy = rewindStateStruct.playerHappy;
+        // The wife's pregnancy (60142-60149) has its own narration; the event replays as others do.
+        if (tmpInteractiveId >= 60142 && tmpInteractiveId <= 60149)
+        {
+            RewindLabelString(rewindStateStruct.interaction, rewindStateStruct);
+            RewindPragnentWife();
+        }
+        RewindInterAction(rewindStateStruct.interaction, rewindStateStruct);
+    }
+
+    // Opens the narration label, blank, for the event coming back; the case writes its line.
+    void RewindLabelString(InteractionObject target, RewindStateStruct rewindStateStruct)
+    {
+        RewindManager.Ins.RewindLabel.text = string.Empty;
+        RewindManager.Ins.RewindLabel.gameObject.SetActive(true);
+    }
+
+    // Hides the player; PlayerObjectManager.PlayerStateActivetrue shows him again.
+    public void PlayerInvisible()
+    {
+        for (int i = 0; i < transform.childCount; i++)
+        {
+            transform.GetChild(i).gameObject.SetActive(false);
+        }
+    }
+
     /// <summary>
     /// Sets the rewind narration from three inputs: the character type picks the text set, the
     /// family skill level picks a band, and happiness picks the line within that band. Each of the

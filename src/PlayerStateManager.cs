@@ -11,10 +11,10 @@ public class PlayerStateManager : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
         
-        // -1 marks each money-kind slot as not yet set.
+        // 0: no job payout yet (the first pays tier 1, the second tier 2).
         for (int i = 0; i < money_kind_check.Length; i++)
         {
-            money_kind_check[i] = -1;
+            money_kind_check[i] = 0;
         }
 
         isMiddle = false;
@@ -60,7 +60,7 @@ public class PlayerStateManager : MonoBehaviour {
     public int[] colorRandomArrayBottom;
 
     /// <summary>
-    /// Eight slots, each reset to -1 in Start.
+    /// Eight slots, each reset to 0 in Start.
     /// </summary>
     public int[] money_kind_check = new int[8];
 

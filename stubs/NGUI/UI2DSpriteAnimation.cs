@@ -32,14 +32,13 @@ public class UI2DSpriteAnimation : MonoBehaviour
         if (framesPerSecond == 0) return;
         mElapsed += Time.deltaTime;
         float step = 1f / Mathf.Abs(framesPerSecond);
-        while (mElapsed >= step)
-        {
-            mElapsed -= step;
-            int next = framesPerSecond > 0 ? frameIndex + 1 : frameIndex - 1;
-            if (!loop && (next < 0 || next >= frames.Length)) { enabled = false; return; }
-            frameIndex = (next % frames.Length + frames.Length) % frames.Length;
-            UpdateSprite();
-        }
+        // At most one frame an update, as NGUI does.
+        if (mElapsed < step) return;
+        mElapsed = Mathf.Min(mElapsed - step, step);
+        int next = framesPerSecond > 0 ? frameIndex + 1 : frameIndex - 1;
+        if (!loop && (next < 0 || next >= frames.Length)) { enabled = false; return; }
+        frameIndex = (next % frames.Length + frames.Length) % frames.Length;
+        UpdateSprite();
     }
 
     void UpdateSprite()
