@@ -55,7 +55,8 @@ public class InteractionObject : MonoBehaviour {
     // Update is called once per frame
     void Update() {
         // The order matters. The state change is applied first so that InterActiveStateChecking
-        // below reads the frame of the sprite now being shown.
+        // below reads the frame of the sprite now being shown. A dog's jump state is set before both.
+        DogJumpingMethod();
         CheckStateChange();
         SetChoiceActive();
         InterActiveStateChecking();
@@ -95,9 +96,8 @@ public class InteractionObject : MonoBehaviour {
          gameObject.name.Contains("60064") ||
          gameObject.name.Contains("60065")) {
            
-                // The collider must have a parent, because collision.transform.parent is
-                // dereferenced before the name test.
-                if(collision.transform.parent.name.Contains("PlayerAppearnaceManager") && GameStateManager.Instance.IsRewind) PlayerObjectManager.ins.CarCoroutineStartRewind(this);            
+                // Only a collider whose parent is the player appearance object counts.
+                if(collision.transform.parent != null && collision.transform.parent.name.Contains("PlayerAppearnaceManager") && GameStateManager.Instance.IsRewind) PlayerObjectManager.ins.CarCoroutineStartRewind(this);            
         }
     }
 
@@ -415,6 +415,8 @@ public class InteractionObject : MonoBehaviour {
                 // current during the interaction, not the follow-up state set below.
                 UpdatePop();
                 JumpAble(interactionID);
+                // The frame-4 rewards may fire again the next time this object is played.
+                isEventDoing = false;
                 switch (interactionID) {
                
                     //밤 가로등
@@ -1118,7 +1120,7 @@ public class InteractionObject : MonoBehaviour {
                                     case (int)GameStateManager.Language.KOREAN: content8 = "신의"; break;
                                     case (int)GameStateManager.Language.ENGLISH: content8 = "Divine Doctor"; break;
                                     case (int)GameStateManager.Language.JAPANESE: content8 = "神の医者"; break;
-                                    case (int)GameStateManager.Language.CHINESE_MAN: content8 = "神醫"; break;
+                                    case (int)GameStateManager.Language.CHINESE_MAN: content8 = "神医"; break;
                                     case (int)GameStateManager.Language.CHINESE_WO: content8 = "神醫"; break;
                                     case (int)GameStateManager.Language.PORTUGAL: content8 = "Doutor Divino"; break;
                                     default: content8 = "신의"; break;
@@ -1144,9 +1146,7 @@ public class InteractionObject : MonoBehaviour {
                 case 60028:
                     UnityEngine.Debug.Log(state);
                     if (state == 1) {
-                        // The clap coroutine has no exit condition. It keeps running until the
-                        // object is disabled or destroyed, but it stops spawning effects once
-                        // clapCounter reaches 9.
+                        // The clap coroutine spawns nine claps and ends.
                         StartCoroutine(createClap());
                         SoundManager.PlaySound("38_sfx_UniversitySuccess");
                         PlayerStateManager.Instance.isProfessorSuccess = 1;
@@ -1235,7 +1235,7 @@ public class InteractionObject : MonoBehaviour {
                                     case (int)GameStateManager.Language.JAPANESE: content10 = "実に簡単でしょう?"; break;
                                     case (int)GameStateManager.Language.CHINESE_MAN: content10 = "真的很容易吧?"; break;
                                     case (int)GameStateManager.Language.CHINESE_WO: content10 ="真的很容易吧?"; break;
-                                    case (int)GameStateManager.Language.PORTUGAL: content10 = "Fácil, não?'"; break;
+                                    case (int)GameStateManager.Language.PORTUGAL: content10 = "Fácil, não?"; break;
                                     default: content10 = "참 쉽죠?"; break;
                                 }
                                 PopUpManager.Instance.PopUpCreate(content10);
@@ -1479,8 +1479,8 @@ public class InteractionObject : MonoBehaviour {
                                     case (int)GameStateManager.Language.KOREAN: content9 = "오 캡틴 마이 캡틴"; break;
                                     case (int)GameStateManager.Language.ENGLISH: content9 = "‘Oh captain my captain’"; break;
                                     case (int)GameStateManager.Language.JAPANESE: content9 = "オーキャプテン、マイキャプテン"; break;
-                                    case (int)GameStateManager.Language.CHINESE_MAN: content9 = "'Oh captain my captain'"; break;
-                                    case (int)GameStateManager.Language.CHINESE_WO: content9 = "'Oh captain my captain'"; break;
+                                    case (int)GameStateManager.Language.CHINESE_MAN: content9 = "哦船长，我的船长"; break;
+                                    case (int)GameStateManager.Language.CHINESE_WO: content9 = "哦船長，我的船長"; break;
                                     case (int)GameStateManager.Language.PORTUGAL: content9 = "'Oh capitão, meu capitão'"; break;
                                     default: content9 = "오 캡틴 마이 캡틴"; break;
                                 }
@@ -1650,11 +1650,11 @@ public class InteractionObject : MonoBehaviour {
     }
 
     /// <summary>
-    /// Spawns up to nine clap effects at random offsets near the object, 0.1 seconds apart.
-    /// clapCounter is never reset, so a second clap on the same object spawns nothing.
+    /// Spawns nine clap effects at random offsets near the object, 0.1 seconds apart.
     /// </summary>
     IEnumerator createClap() {
-        while (true) {
+        clapCounter = 0;
+        while (clapCounter <= 8) {
             if (clapCounter <= 8) {
                 float a = UnityEngine.Random.Range(-0.5f, 0);
                 float b = UnityEngine.Random.Range(-0.3f, 0.2f);

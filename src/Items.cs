@@ -6,7 +6,6 @@ using UnityEngine;
 /// </summary>
 public class Items : MonoBehaviour
 {
-    private Character character;
     public float speed;
 
     private ResourceManager itemResource, itemResource_;
@@ -139,13 +138,14 @@ public class Items : MonoBehaviour
 
     public void OnEnable()
     {
-        // Schedules Destroy after 3 seconds, but Destroy here does nothing; the pending call is
-        // cancelled on disable.
+        // Schedules Destroy after 3 seconds; the pending call is cancelled on disable.
         Invoke("Destroy", 3.0f);
     }
 
+    // Hides the item, which hands a pooled coin back to PoolingManager.
     private void Destroy()
     {
+        gameObject.SetActive(false);
     }
 
     public void OnDisable()

@@ -1,0 +1,23 @@
+using UnityEngine;
+
+/// <summary>
+/// Ends the life when the player dies before its end, e.g. "순직" (death on duty): the curtain
+/// closes and the life is rewound.
+/// </summary>
+public class Die_Manager : MonoBehaviour
+{
+    public static Die_Manager Instance;
+    public string cause = string.Empty;
+
+    void Awake()
+    {
+        Instance = this;
+    }
+
+    public void Dying(string cause)
+    {
+        this.cause = cause;
+        PlayerStateManager.Instance.isDead = true;
+        StartCoroutine(RewindManager.Ins.PlayingEndWithCurtain());
+    }
+}
