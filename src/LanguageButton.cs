@@ -47,6 +47,8 @@ public class LanguageButton : MonoBehaviour
     
     public void SetLanguageUi()
     {
+        // Opens on the language in use.
+        lang_num = MainButtonManager.Instance.veldeza_language;
         // Child 0 is the popup panel; it must be active before its rows are toggled so the
         // highlight shows on open.
         transform.GetChild(0).gameObject.SetActive(true);
@@ -231,7 +233,7 @@ public class LanguageButton : MonoBehaviour
         ServerManager.instance.ShowPopup(jaJp);
        
         // 언어가 변경되면 즉시 저장
-        EVNENIADataManager.instance.SaveVELDEZADataToLocal();
+        ADHDataManager.instance.SaveVELDEZADataToLocal();
         // Local save runs before the server backup, so the backup sends the data just stored.
         ServerManager.instance.UserDataBackup();
     }

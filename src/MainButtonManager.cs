@@ -1459,10 +1459,10 @@ public class MainButtonManager : MonoBehaviour
 				text2 = "宝石150個+警察官\\n+動画広告20回passチケット配布。";
 				break;
 			case 3:
-				text2 = "保湿150个 + 警官\\n + 视频广告20次Pass卷";
+				text2 = "宝石150个 + 警官\\n + 视频广告20次Pass卷";
 				break;
 			case 4:
-				text2 = "保濕150個 + 警官\\n+ 視頻廣告20次Pass卷";
+				text2 = "寶石150個 + 警官\\n+ 視頻廣告20次Pass卷";
 				break;
 			case 5:
 				text2 = "Compre 150 Gemas + Policial\\n+ 20 Tickets de pular Ad";
@@ -1547,7 +1547,7 @@ public class MainButtonManager : MonoBehaviour
 	public void PurchasePolice(GameObject policeObj)
 	{
 		policeObj.GetComponent<PolicePopupManager>().SetFalse();
-		InAppPurchaser.Instance.clickBuyBtn(5, shop_button_lilst);
+		InAppPurchaser.Instance.clickBuyBtn(4, shop_button_lilst);
 	}
 	
 	public void PurchasePolice()
@@ -1573,7 +1573,7 @@ public class MainButtonManager : MonoBehaviour
 		value_temp[1] = 0f;
 		shop_Ui.SetActive(false);
 		// Saves the full game state as JSON each time the shop closes.
-		VELDEZADataClass veldeZaDataClass = new VELDEZADataClass();
+		OldLifeData veldeZaDataClass = new OldLifeData();
 		veldeZaDataClass.SettingValues();
 		string data = JsonUtility.ToJson(veldeZaDataClass);
 		ADHDataManager.instance.SaveJsontoLocal(data);

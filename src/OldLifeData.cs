@@ -41,6 +41,9 @@ public class OldLifeData
 	public int[] hotTime = new int[4];
 
     public bool[] localCoupon = new bool[4];
+    public int veldeza_language;
+    public int[] fireArchievementData = new int[2];
+    public int[] fireEndCount = new int[3];
 
     /// <summary>
     /// Arrays are assigned by reference, so the snapshot and the managers share the same arrays
@@ -74,6 +77,9 @@ public class OldLifeData
         isFireWork = MainMenuManager.Instance.isFireWork;
         gameClearCount = GameStateManager.Instance.clearCount;
         localCoupon = MainMenuManager.Instance.localCoupon;
+        veldeza_language = MainButtonManager.Instance.veldeza_language;
+        fireArchievementData = MainButtonManager.Instance.fireArchievementData;
+        fireEndCount = MainButtonManager.Instance.fireEndCount;
     }
 
     public void ValuesSetting()
@@ -105,6 +111,9 @@ public class OldLifeData
         MainMenuManager.Instance.isFireWork = isFireWork;
         GameStateManager.Instance.clearCount = gameClearCount;
         MainMenuManager.Instance.localCoupon = localCoupon;
+        MainButtonManager.Instance.veldeza_language = veldeza_language;
+        MainButtonManager.Instance.fireArchievementData = fireArchievementData;
+        MainButtonManager.Instance.fireEndCount = fireEndCount;
 
         // Counters 0 to 7 are all overwritten with clearCount, which requires list_data to hold at
         // least 8 entries.

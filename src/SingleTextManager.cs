@@ -21,7 +21,7 @@ public class SingleTextManager : MonoBehaviour
         ChangeText();
     }
 
-    void ChangeText()
+    public void ChangeText()
     {
         // The index equals veldeza_language, so texts needs six entries in this order. Values outside
         // 0-5 show "NONE".

@@ -30,8 +30,8 @@ public class UnityAdManager : MonoBehaviour
 
     public void UnityAdInitialize()
     {
-        // Initializes with android_game_id and test mode off.
-        Advertisement.Initialize(android_game_id, false);
+        // Initializes with the game id of the platform and test mode off.
+        Advertisement.Initialize(Application.platform == RuntimePlatform.IPhonePlayer ? ios_game_id : android_game_id, false);
     }
     
     public void ShowRewardedAd()
@@ -101,7 +101,7 @@ public class UnityAdManager : MonoBehaviour
                                 plusText = ("請打開電視…");
                                 break;
                             case 5:
-                                plusText = ("personalidade emocional");
+                                plusText = ("Ligue a TV, por favor...");
                                 break;
                             default:
                                 plusText = ("TV 틀어 주세요...");
@@ -144,7 +144,7 @@ public class UnityAdManager : MonoBehaviour
                                 plusText = ("再多來一點…");
                                 break;
                             case 5:
-                                plusText = ("personalidade Introvert");
+                                plusText = ("Só mais um pouco...");
                                 break;
                             default:
                                 plusText = ("조금만 더...");
@@ -185,7 +185,7 @@ public class UnityAdManager : MonoBehaviour
                                 plusText = ("廣告大師");
                                 break;
                             case 5:
-                                plusText = ("personalidade Outgoing");
+                                plusText = ("Mestre dos anúncios");
                                 break;
                             default:
                                 plusText = ("광고 마스터");
@@ -292,7 +292,7 @@ public class UnityAdManager : MonoBehaviour
                     }
                 }
                 // Saves after every finished video, whether or not any reward branch ran.
-                EVNENIADataManager.instance.SaveVELDEZADataToLocal();
+                ADHDataManager.instance.SaveVELDEZADataToLocal();
                 break;
             case ShowResult.Skipped:
                 Debug.Log("The ad was skipped before reaching the end.");

@@ -73,7 +73,7 @@ public class VeldezaChangeLanguage : MonoBehaviour
         languageManager.SettingMainMenuLangauge(langNum);
 
         // 언어가 바뀌면 즉시 저장
-        EVNENIADataManager.instance.SaveVELDEZADataToLocal();
+        ADHDataManager.instance.SaveVELDEZADataToLocal();
         ServerManager.instance.UserDataBackup();
     }
 }
