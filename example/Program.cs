@@ -61,6 +61,109 @@ static class Program
             EngineHost.Run(120);
             Tiles(scenes);
         }
+
+        EngineHost.Reset();
+        Life();
+    }
+
+    // The game scene and the lobby's Start button: a life with one event, ended with the back key
+    // and rewound.
+    static void Life()
+    {
+        var sound = new GameObject("SoundManager");
+        sound.AddComponent<AudioSource>();
+        sound.AddComponent<SoundManager>().clips = new AudioClip[0];
+        new GameObject("TextManager").AddComponent<TextManager>();
+        new GameObject("GameStateManager").AddComponent<GameStateManager>();
+        var option = new GameObject("OptionButtonManager").AddComponent<OptionButtonManager>();
+        option.door = new GameObject("Option_Door");
+        option.door.SetActive(false);
+        option.pauseImage = new GameObject("Pause").AddComponent<UI2DSprite>();
+        var popUp = new GameObject("PopUpManager").AddComponent<PopUpManager>();
+        popUp.popUp = Child(popUp.gameObject, "PopUp");
+        popUp.popUpLabel = popUp.popUp.AddComponent<UILabel>();
+        new GameObject("PlayerStateManager").AddComponent<PlayerStateManager>().timeScaleTouch = new GameObject("TimeScaleTouch");
+        new GameObject("PlayerSkillManager").AddComponent<PlayerSkillManager>();
+        new GameObject("UpdownEffect").AddComponent<UpdownEffect>();
+        var subs = new GameObject("SubObjectManager").AddComponent<SubObjectManager>();
+        subs.subObjects = Enumerable.Range(0, 16).Select(i => Child(subs.gameObject, "Sub" + i)).ToArray();
+        new GameObject("AgeIndexControllerManager").AddComponent<AgeIndexControllerManager>();
+        // The effects an event shows: the rising markers, the title font, the end summary.
+        UpdownEffect.ins.stateSprites = Enumerable.Range(0, 20).Select(i => EngineHost.BlankSprite()).ToArray();
+        Pool<UpdownPool_1>("Happy"); Pool<UpdownPool_2>("Money"); Pool<UpdownPool_3>("State");
+        var font = new GameObject("FontEffectManager").AddComponent<FontEffectManager>();
+        font.fontEffect = EngineHost.MakePrefab(new GameObject("Font"));
+        font.fontEffect.AddComponent<UI2DSprite>();
+        font.fontSprites = Enumerable.Range(0, 26).Select(i => EngineHost.BlankSprite()).ToArray();
+        new GameObject("ClearDieManager").AddComponent<ClearDieManager>();
+        new GameObject("Die_Manager").AddComponent<Die_Manager>();
+        var rewind = new GameObject("RewindManager").AddComponent<RewindManager>();
+        rewind.RewindLabel = Child(rewind.gameObject, "RewindLabel").AddComponent<UILabel>();
+        rewind.RewindLabel.gameObject.SetActive(false);
+        rewind.curtain = Child(rewind.gameObject, "Curtain").AddComponent<UI2DSpriteAnimation>();
+        rewind.curtain.frames = new[] { EngineHost.BlankSprite() };
+        rewind.curtain.gameObject.SetActive(false);
+        new GameObject("PlusAdvertiseCtl").AddComponent<PlusAdvertiseCtl>();
+        var players = new GameObject("PlayerAppearnaceManager").AddComponent<PlayerObjectManager>();
+        var player = Child(players.gameObject, "Player");
+        player.AddComponent<BoxCollider2D>().isTrigger = true;
+        Child(player, "Walk").AddComponent<UI2DSprite>();
+        player.AddComponent<PlayerObjects>();
+
+        var menu = Child(new GameObject("UI Root"), "MainMenuManager").AddComponent<MainMenuManager>();
+        menu.list_obj = new GameObject[0];
+        menu.icon = new GameObject("Icon");
+        for (int i = 0; i < 48; i++) Child(menu.icon, "Icon" + i);
+        new GameObject("GoogleAdMobManager").AddComponent<GoogleAdMobManager>();
+        var lobby = new GameObject("MainButtonManager").AddComponent<MainButtonManager>();
+        lobby.allGrid = lobby.charGrid = lobby.jobGrid = lobby.placeGrid = lobby.etcGrid = new GameObject("Grid");
+        lobby.promotionIcon = new GameObject("PromotionIcon");
+        lobby.blackShareBlind = new GameObject("BlackShareBlind");
+        lobby.lobyUI = new GameObject("LobyUI");
+        lobby.languageObjet = new GameObject("Language");
+        lobby.choiceBaby = lobby.gameObject.AddComponent<ChoiceBaby>();
+        lobby.choiceBaby.babies = new GameObject[0];
+        lobby.lobyAdCtl = new GameObject("LobyAd").AddComponent<LobyAdCtl>();
+        EngineHost.Step();
+
+        var state = PlayerStateManager.Instance;
+        lobby.Start_Button();
+        EngineHost.RunSeconds(20f);
+        Console.WriteLine("Start. A life: stage " + state.playerAgeState + ", map speed " + GameStateManager.Instance.entireMapSpeed.x + ", money " + state.money);
+
+        // A clerk's job event, one animated sprite a state; the player takes it (state 1).
+        var clerk = new GameObject("60019_event");
+        for (int i = 0; i < 6; i++)
+        {
+            var sprite = Child(clerk, "State" + i);
+            sprite.AddComponent<UI2DSprite>();
+            sprite.AddComponent<UI2DSpriteAnimation>().frames = Enumerable.Range(0, 6).Select(f => EngineHost.BlankSprite()).ToArray();
+        }
+        Child(clerk, "Choice").AddComponent<UI2DSprite>();
+        var target = clerk.AddComponent<InteractionObject>();
+        EngineHost.Step();
+        PlayerObjectManager.ins.StartInteractive(target, 1);
+        while (target.isInterActive) EngineHost.Step();
+        Console.WriteLine("Clerk event played: money " + state.money + ", fame " + state.fame + ", happiness " + state.playerHappy);
+
+        EngineHost.RunSeconds(5f);
+        EngineHost.PressKey(KeyCode.Escape);
+        while (!rewind.RewindLabel.gameObject.activeSelf && GameStateManager.Instance.isGameStart) EngineHost.Step();
+        Console.WriteLine("Back key. Rewind narration: " + rewind.RewindLabel.text);
+        while (GameStateManager.Instance.isGameStart) EngineHost.Step();
+        Console.WriteLine("Rewound to the start: the life is over.");
+    }
+
+    static void Pool<T>(string name) where T : MonoBehaviour
+    {
+        var pool = new GameObject(name);
+        for (int i = 0; i < 6; i++)
+        {
+            var effect = Child(pool, name + i);
+            effect.AddComponent<UI2DSprite>();
+            effect.AddComponent<UpdownEffectDestroyer>();
+        }
+        pool.AddComponent<T>();
     }
 
     static void Tiles(ScenesManager scenes)
