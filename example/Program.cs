@@ -34,11 +34,14 @@ static class Program
         fade.from = 0f; fade.to = 1f; fade.duration = 0.5f;
         var essentials = new[] { "Menu_Choice", "Menu_Jump", "Menu_SkillAct", "Menu_SkillFriend", "Menu_SkillFamily", "Menu_StateBar" }
             .Select(n => { var b = EngineHost.MakePrefab(new GameObject(n)); b.AddComponent<UIButton>(); return b; })
-            .Prepend(title).ToArray();
+            .Prepend(title).ToList();
+        var letter = EngineHost.MakePrefab(new GameObject("Letter_Intro"));
+        letter.AddComponent<UI2DSprite>();
+        essentials.Add(letter);
 
         var scenes = new GameObject("ScenesManager").AddComponent<ScenesManager>();
         scenes.mapPatternManager = map;
-        scenes.sceneEssentialObject = essentials;
+        scenes.sceneEssentialObject = essentials.ToArray();
         scenes.UI_ROOT = uiRoot;
 
         EngineHost.Run(60);
