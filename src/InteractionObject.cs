@@ -1687,6 +1687,7 @@ public class InteractionObject : MonoBehaviour {
             PlayerSkillManager.instance.isFamilySkill = true;
             PlayerStateManager.Instance.familyCount++;
             state = 3; UpdownEffect.ins.HappyIncreament(0.25f);
+            PlayerStateManager.Instance.isMarried = true;
         }
         else if (state == 1) {
             PlayerObjectManager.ins.playerActiveState = 5;
@@ -1699,6 +1700,7 @@ public class InteractionObject : MonoBehaviour {
             // The sub-object slot is girlFriendType + 1, so girlFriendType 0 turns on slot 1.
             SubObjectManager.ins.SetObject(a+1, true);
             PlayerSkillManager.instance.isFamilySkill = true;UpdownEffect.ins.HappyIncreament(0.25f);
+            PlayerStateManager.Instance.isMarried = true;
 
 
 

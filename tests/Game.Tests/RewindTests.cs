@@ -45,6 +45,22 @@ public class RewindTests
         Assert.Equal(Text(line), Narration(60066, state, 0.5f));
     }
 
+    // Once married, a later refusal narrates as the married player's.
+    [Fact]
+    public void ARefusalAfterAMarriageHasTheMarriedLine()
+    {
+        LifeScene.Start();
+        PlayerObjectManager.ins.StartInteractive(LifeScene.Event(60066), 1);
+        EngineHost.RunSeconds(1f);
+        PlayerObjectManager.ins.StartInteractive(LifeScene.Event(60067), 2);
+        EngineHost.RunSeconds(1f);
+
+        EngineHost.PressKey(KeyCode.Escape);
+        var label = RewindManager.Ins.RewindLabel;
+        Assert.True(LifeScene.RunUntil(() => label.gameObject.activeSelf));
+        Assert.Equal(Text("기본_차였을때_기혼_스킬하_행복상_한국"), label.text);
+    }
+
     [Fact]
     public void AnEventOutsideTheNarratedListShowsNothing()
     {
