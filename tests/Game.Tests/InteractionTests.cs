@@ -15,24 +15,6 @@ public class InteractionTests
         ps = PlayerStateManager.Instance;
     }
 
-    // An event object as the scene holds it: one animated sprite a state (six frames, so frame 4
-    // comes before the last), then the choice marker.
-    static InteractionObject Event(int id, GameObject parent = null, int states = 6)
-    {
-        var go = LifeScene.Make(id + "_event", parent);
-        go.transform.position = new Vector3(10, 0, 0);
-        for (int i = 0; i < states; i++)
-        {
-            var child = LifeScene.Make("State" + i, go);
-            child.AddComponent<UI2DSprite>();
-            var frames = new Sprite[6];
-            for (int f = 0; f < 6; f++) frames[f] = EngineHost.BlankSprite();
-            child.AddComponent<UI2DSpriteAnimation>().frames = frames;
-        }
-        LifeScene.Make("Choice", go).AddComponent<UI2DSprite>();
-        return go.AddComponent<InteractionObject>();
-    }
-
     // The player chooses: the event plays in that state until its animation ends.
     static void Play(InteractionObject target, int state)
     {
@@ -45,14 +27,14 @@ public class InteractionTests
     public void ASoccerJobPaysItsTiersGivesItsTitleOnTheSecondSuccessAndPenalisesAFailure()
     {
         MainButtonManager.Instance.veldeza_language = 1;
-        Play(Event(60094), 1);
+        Play(LifeScene.Event(60094), 1);
         Assert.Equal(100 + 80 * 5, ps.money);
         Assert.Equal(80 * 5, ClearDieManager.Instance.money_accumulate);
         Assert.Equal(4, ps.fame);
         Assert.Equal(0.58f, ps.playerHappy, 3);
         Assert.False(MainMenuManager.Instance.list_state[11]);
 
-        Play(Event(60094), 1);
+        Play(LifeScene.Event(60094), 1);
         Assert.Equal(100 + 400 + 200 * 5, ps.money);
         Assert.Equal(1400, ClearDieManager.Instance.money_accumulate);
         Assert.True(MainMenuManager.Instance.list_state[11]);
@@ -60,7 +42,7 @@ public class InteractionTests
         Assert.Equal(1, MainMenuManager.Instance.Jewelry);
         Assert.Single(Social.ReportedProgress, p => p.id == "ACHIEVEMENT_ID_SOCCER");
 
-        Play(Event(60094), 2);
+        Play(LifeScene.Event(60094), 2);
         Assert.Equal(1500 - 200 * 5, ps.money);
         Assert.Equal(8 - 3, ps.fame);
         Assert.Equal(0.56f, ps.playerHappy, 3);
@@ -70,7 +52,7 @@ public class InteractionTests
     [Fact]
     public void AnAcceptedProposalMarriesThePlayer()
     {
-        var proposal = Event(60066);
+        var proposal = LifeScene.Event(60066);
         EngineHost.Step();
         PlayerObjectManager.ins.StartInteractive(proposal, 1);
         var married = player.transform.position;
@@ -90,7 +72,7 @@ public class InteractionTests
     public void ARefusedProposalTakesTheFlowersPoseThenItsWalk()
     {
         ps.flowerType = 1;
-        Play(Event(60066), 2);
+        Play(LifeScene.Event(60066), 2);
 
         Assert.Equal(7, PlayerObjectManager.ins.playerActiveState);
         Assert.Equal(0.26f, ps.playerHappy, 3);
@@ -103,10 +85,10 @@ public class InteractionTests
     // A line-up of four suspects; the player picks the one whose number is suspectorID.
     static InteractionObject LineUp(int pick)
     {
-        var lineUp = Event(60041);
+        var lineUp = LifeScene.Event(60041);
         lineUp.suspectorObjects = new GameObject[4];
         for (int i = 0; i < 4; i++)
-            lineUp.suspectorObjects[i] = Event(60042, lineUp.gameObject, 4).gameObject;
+            lineUp.suspectorObjects[i] = LifeScene.Event(60042, lineUp.gameObject, 4).gameObject;
         lineUp.suspectorID = pick;
         return lineUp;
     }
@@ -134,7 +116,7 @@ public class InteractionTests
     public void TheFifthDeathInABigFireGivesItsTitleAndTenJewels()
     {
         MainButtonManager.Instance.fireArchievementData[1] = 4;
-        Play(Event(60138), 2);
+        Play(LifeScene.Event(60138), 2);
 
         Assert.True(ps.isDead);
         Assert.Equal("희생", PopUpManager.Instance.popUpLabel.text);
@@ -150,7 +132,7 @@ public class InteractionTests
     {
         var tile = LifeScene.Make("DeadTile");
         tile.AddComponent<DeadTileManager>();
-        var death = Event(60107, tile);
+        var death = LifeScene.Event(60107, tile);
         Play(death, 1);
 
         Assert.True(ps.isDead);
@@ -166,7 +148,7 @@ public class InteractionTests
     [InlineData(60152, 15)]
     public void ADogFollowsThePlayerAndJumpsWithHim(int id, int slot)
     {
-        var dog = Event(id);
+        var dog = LifeScene.Event(id);
         Play(dog, 1);
 
         Assert.True(SubObjectManager.ins.subObjects[slot].activeSelf);
@@ -181,7 +163,7 @@ public class InteractionTests
     [Fact]
     public void TheCarMetInTheRewindTakesThePlayer()
     {
-        var car = Event(60060);
+        var car = LifeScene.Event(60060);
         car.transform.position = Vector3.zero;
         car.gameObject.AddComponent<BoxCollider2D>();
         LifeScene.Make("Stone").AddComponent<BoxCollider2D>().isTrigger = true;

@@ -76,21 +76,22 @@ public static class LifeScene
         return avatar;
     }
 
-    // An event object named after its interaction ID: one animated sprite a state (two frames), then
-    // the choice marker.
-    public static InteractionObject Event(int id, int states = 6)
+    // An event object as the scene holds it, named after its interaction ID: one animated sprite a
+    // state (six frames, so frame 4 comes before the last), then the choice marker.
+    public static InteractionObject Event(int id, GameObject parent = null, int states = 6)
     {
-        var go = Make(id + "_event");
+        var go = Make(id + "_event", parent);
+        go.transform.position = new Vector3(10, 0, 0);
         for (int i = 0; i < states; i++)
         {
             var child = Make("State" + i, go);
             child.AddComponent<UI2DSprite>();
-            child.AddComponent<UI2DSpriteAnimation>().frames = new[] { EngineHost.BlankSprite(), EngineHost.BlankSprite() };
+            var frames = new Sprite[6];
+            for (int f = 0; f < 6; f++) frames[f] = EngineHost.BlankSprite();
+            child.AddComponent<UI2DSpriteAnimation>().frames = frames;
         }
         Make("Choice", go).AddComponent<UI2DSprite>();
-        var interaction = go.AddComponent<InteractionObject>();
-        EngineHost.Step();
-        return interaction;
+        return go.AddComponent<InteractionObject>();
     }
 
     // Runs frames until the condition holds (at most the given seconds); returns whether it held.

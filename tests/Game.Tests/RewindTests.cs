@@ -12,7 +12,9 @@ public class RewindTests
     static string Narration(int id, int state, float happy, int skill = 0, int charNum = 0)
     {
         LifeScene.Start(charNum);
+        Effects.Build();
         var target = LifeScene.Event(id);
+        EngineHost.Step();
         PlayerStateManager.Instance.playerHappy = happy;
         PlayerSkillManager.instance.familySkillLevel = skill;
         PlayerObjectManager.ins.StartInteractive(target, state);
@@ -50,9 +52,14 @@ public class RewindTests
     public void ARefusalAfterAMarriageHasTheMarriedLine()
     {
         LifeScene.Start();
-        PlayerObjectManager.ins.StartInteractive(LifeScene.Event(60066), 1);
+        Effects.Build();
+        var accepted = LifeScene.Event(60066);
+        EngineHost.Step();
+        PlayerObjectManager.ins.StartInteractive(accepted, 1);
         EngineHost.RunSeconds(1f);
-        PlayerObjectManager.ins.StartInteractive(LifeScene.Event(60067), 2);
+        var refused = LifeScene.Event(60067);
+        EngineHost.Step();
+        PlayerObjectManager.ins.StartInteractive(refused, 2);
         EngineHost.RunSeconds(1f);
 
         EngineHost.PressKey(KeyCode.Escape);
