@@ -5,6 +5,7 @@ public class RewindTests
 {
     public RewindTests() { EngineHost.Reset(); }
 
+    // Reads the current TextManager, so it is called after Narration has built the scene.
     static string Text(string name) => (string)typeof(TextManager).GetProperty(name).GetValue(TextManager.Ins);
 
     // Plays one event in the given state (the player's choice) with the given happiness, lets the
@@ -44,7 +45,8 @@ public class RewindTests
     [InlineData(2, "기본_차였을때_미혼_행복중_한국")]
     public void AnAcceptedAndARefusedProposalHaveTheirOwnLines(int state, string line)
     {
-        Assert.Equal(Text(line), Narration(60066, state, 0.5f));
+        string said = Narration(60066, state, 0.5f);
+        Assert.Equal(Text(line), said);
     }
 
     // Once married, a later refusal narrates as the married player's.
@@ -84,7 +86,8 @@ public class RewindTests
     [InlineData(3, 0.9f, "기본_임신했을때_스킬하_행복상_한국")]
     public void SkillAndHappinessBands(int skill, float happy, string line)
     {
-        Assert.Equal(Text(line), Narration(60142, 1, happy, skill));
+        string said = Narration(60142, 1, happy, skill);
+        Assert.Equal(Text(line), said);
     }
 
     // Four happiness bands 0.83 / 0.5 / 0.25 (the young clerk's lines).
@@ -97,6 +100,7 @@ public class RewindTests
     [InlineData(0.24f, "기본_회사원_청년_성공_행복하_한국")]
     public void FourHappinessBands(float happy, string line)
     {
-        Assert.Equal(Text(line), Narration(60019, 1, happy));
+        string said = Narration(60019, 1, happy);
+        Assert.Equal(Text(line), said);
     }
 }
