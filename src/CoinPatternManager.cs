@@ -44,16 +44,20 @@ public class CoinPatternManager : MonoBehaviour
         realItemPattern = itemPattern[Random.Range(0, itemPattern.Count)];
 
 	}
-	// Spawning starts as a life starts.
+	// Spawning runs while a life is played: it stops as the life ends and the rewind begins, and
+	// starts again with the next life.
 	void Update()
 	{
-		if (!isCoinCreated && GameStateManager.Instance.isGameStart)
+		isCoinStop = GameStateManager.Instance.gameState != IndexManager.게임_진행;
+		if (isCoinStop)
+			isCoinCreated = false;
+		else if (!isCoinCreated)
 			StartCreatingItmeCourutine();
 	}
 	//맵이 생성된 이후 같이 Coin 생성
 	public void StartCreatingItmeCourutine()
 	{
-		// Marks that spawning has begun; the flag is only set here and never reset in this class.
+		// Marks that spawning has begun; Update clears it when the life ends.
 		isCoinCreated = true;
 		StartCoroutine(GoingItem());
 	}

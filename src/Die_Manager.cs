@@ -7,7 +7,6 @@ using UnityEngine;
 public class Die_Manager : MonoBehaviour
 {
     public static Die_Manager Instance;
-    public string cause = string.Empty;
 
     void Awake()
     {
@@ -16,7 +15,6 @@ public class Die_Manager : MonoBehaviour
 
     public void Dying(string cause)
     {
-        this.cause = cause;
         PlayerStateManager.Instance.isDead = true;
         StartCoroutine(RewindManager.Ins.PlayingEndWithCurtain());
     }

@@ -1479,8 +1479,8 @@ public class InteractionObject : MonoBehaviour {
                                     case (int)GameStateManager.Language.KOREAN: content9 = "오 캡틴 마이 캡틴"; break;
                                     case (int)GameStateManager.Language.ENGLISH: content9 = "‘Oh captain my captain’"; break;
                                     case (int)GameStateManager.Language.JAPANESE: content9 = "オーキャプテン、マイキャプテン"; break;
-                                    case (int)GameStateManager.Language.CHINESE_MAN: content9 = "哦船长，我的船长"; break;
-                                    case (int)GameStateManager.Language.CHINESE_WO: content9 = "哦船長，我的船長"; break;
+                                    case (int)GameStateManager.Language.CHINESE_MAN: content9 = "'Oh captain my captain'"; break;
+                                    case (int)GameStateManager.Language.CHINESE_WO: content9 = "'Oh captain my captain'"; break;
                                     case (int)GameStateManager.Language.PORTUGAL: content9 = "'Oh capitão, meu capitão'"; break;
                                     default: content9 = "오 캡틴 마이 캡틴"; break;
                                 }

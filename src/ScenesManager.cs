@@ -33,8 +33,9 @@ public class ScenesManager : MonoBehaviour
         ownCount = VariableManager.Instance.entireCount;
     }
 
-    // Update is called once per frame
-    void Update()
+    // Runs once per frame after every tile has moved, so a new tile lines up with the last one
+    // whatever the order in which the scripts update.
+    void LateUpdate()
     {
         // The first press of mouse button 0 starts the game. isGameStart stops later frames from
         // calling the menu or resetting sceneState again.

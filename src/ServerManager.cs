@@ -56,14 +56,10 @@ public class ServerManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Asks the server about a coupon code; an empty code is not sent.
+    /// Asks the server about a coupon code.
     /// </summary>
     public void GetCoupon(string code)
     {
-        if (code == string.Empty)
-        {
-            return;
-        }
         CouponRequest request = new CouponRequest();
         request.code = code;
         rest.post(1, "coupon", JsonUtility.ToJson(request));

@@ -28,14 +28,11 @@ public class TileMove : MonoBehaviour
         transform.localPosition = new Vector3(transform.localPosition.x + VariableManager.Instance.mapSpeedX, transform.localPosition.y + VariableManager.Instance.mapSpeedY, transform.localPosition.z);
 
         // Once a tile passes x = -640 it is counted as a new spawn and destroyed. The overshoot is
-        // kept in spareX, so x = -643 gives spareX = 3.
+        // kept in spareX, so x = -643 gives spareX = 3 and x = -640 gives 0.
         if (transform.localPosition.x <= -640)
         {
             VariableManager.Instance.AddCount();
-            if (transform.localPosition.x != -640)
-            {
-                VariableManager.Instance.spareX = -640- transform.localPosition.x;
-            }
+            VariableManager.Instance.spareX = -640- transform.localPosition.x;
             Destroy(this.gameObject);
 
         }

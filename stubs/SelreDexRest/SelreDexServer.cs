@@ -1,25 +1,20 @@
 // Stand-in for the game server behind SelreDexRest, run in-process (no network). It answers each command from
 // what was posted, as {"command":<command>,"result":"ok"|"fail",...}:
 //   cryptTest  echoes the posted fields;
-//   backup     stores the posted JSON, ok;
-//   restore    ok with the stored JSON (as a string) in "data", or fail "no backup";
+//   backup     ok (nothing reads a backup back);
 //   coupon     {"code":...} is looked up in the coupon table (empty): fail "no such coupon";
 //   otherwise  fail "unknown command".
 using System.Collections.Generic;
 using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.Json.Nodes;
-using UnityEngine;
 
 public static class SelreDexServer
 {
-    static string backup;
     // No coupon has been issued.
     static readonly HashSet<string> coupons = new HashSet<string>();
 
     static readonly JsonSerializerOptions Plain = new JsonSerializerOptions { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
-
-    static SelreDexServer() { EngineHost.OnReset += () => backup = null; }
 
     public static string Answer(string command, string json)
     {
@@ -36,11 +31,7 @@ public static class SelreDexServer
                     if (!echo.ContainsKey(field.Key)) echo[field.Key] = field.Value?.DeepClone();
                 return echo.ToJsonString(Plain);
             case "backup":
-                backup = json;
                 return Reply(command, true, null);
-            case "restore":
-                if (backup == null) return Reply(command, false, "no backup");
-                return new JsonObject { ["command"] = command, ["result"] = "ok", ["data"] = backup }.ToJsonString(Plain);
             case "coupon":
                 bool known = coupons.Contains(posted["code"]?.ToString() ?? "");
                 return Reply(command, known, known ? null : "no such coupon");

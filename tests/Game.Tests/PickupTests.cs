@@ -155,8 +155,7 @@ public class PickupTests
         Assert.Equal(100, PlayerStateManager.Instance.money);
     }
 
-    [Fact]
-    public void PooledCoinRowsKeepComingAsTheLifeRuns()
+    static GameObject CoinRows()
     {
         var pooling = LifeScene.Make("PoolingManager");
         pooling.transform.position = new Vector3(50, 0, 0);
@@ -173,13 +172,38 @@ public class PickupTests
             { new ItemStruct { amount = 1, yPosition_1 = 1f }, new ItemStruct { amount = 2, yPosition_1 = 1f, yPosition_2 = 2f } };
         var manager = rows.AddComponent<CoinPatternManager>();
         manager.itemPatternType = IndexManager.아이템패턴_아동;
+        return rows;
+    }
 
+    [Fact]
+    public void PooledCoinRowsKeepComingAsTheLifeRuns()
+    {
+        var rows = CoinRows();
         EngineHost.Step();
         var shown = rows.GetComponentsInChildren<Items>();
         Assert.Single(shown);
         Assert.Equal(new Vector3(2f, 1f, 0f), shown[0].transform.position);
         Assert.Equal(IndexManager.아이템_전구, shown[0].ownType);
         EngineHost.RunSeconds(10f);
+        Assert.NotEmpty(rows.GetComponentsInChildren<Items>());
+        Assert.Empty(EngineHost.Exceptions);
+    }
+
+    // The back key ends the life: once the rewind begins no new coin comes, until the next life.
+    [Fact]
+    public void NoCoinComesAfterTheLife()
+    {
+        var rows = CoinRows();
+        EngineHost.Step();
+        EngineHost.PressKey(KeyCode.Escape);
+        Assert.True(LifeScene.RunUntil(() => GameStateManager.Instance.IsRewind));
+
+        EngineHost.RunSeconds(3.1f);   // a shown coin hides after 3 seconds
+        Assert.Empty(rows.GetComponentsInChildren<Items>());
+        Assert.False(GameStateManager.Instance.isGameStart);
+
+        MainButtonManager.Instance.Start_Button();
+        EngineHost.Step();
         Assert.NotEmpty(rows.GetComponentsInChildren<Items>());
         Assert.Empty(EngineHost.Exceptions);
     }

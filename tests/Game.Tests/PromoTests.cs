@@ -137,7 +137,8 @@ public class PromoTests
         Assert.Empty(EngineHost.Exceptions);
     }
 
-    // The load button loads a reward video through the SDK; the show button plays it and shows the reward text.
+    // The SDK is started with the Android app id; the load button loads a reward video of the Android unit and the
+    // show button plays it and shows the reward text.
     [Fact]
     public void MobvistaSampleLoadsAndShowsAVideo()
     {
@@ -161,6 +162,8 @@ public class PromoTests
         sample._showButton.onClick.Invoke();
         Assert.Equal("잘했어요! 이것저것 줄거에요", sample._resultText.text);
         Assert.True(sample._loadButton.interactable);
+        Assert.Equal("YOUR_ANDROID_APP_ID", AssemblyCSharpMVpass.MVUnity.AppId);
+        Assert.Equal(new[] { "YOUR_ANDROID_REWARD_UNIT_ID", "YOUR_ANDROID_REWARD_UNIT_ID" }, AssemblyCSharpMVpass.MVRewardAdsUnity.UnitIds);
         Assert.Empty(EngineHost.Exceptions);
     }
 

@@ -213,21 +213,20 @@ public class ShopTests
         Assert.False(input.activeSelf);
     }
 
-    [Theory]
-    [InlineData("NOTACOUPON", "no such coupon", true)]
-    [InlineData("", "", false)]
-    public void OtherCouponTextGoesToTheServerAndAnEmptyFieldOnlyCloses(string code, string popup, bool shown)
+    // Any other text, an empty field too, goes to the server, which knows no such coupon.
+    [Fact]
+    public void OtherCouponTextGoesToTheServer()
     {
         var lobby = OpenShop();
         var input = lobby.Shop.transform.GetChild(3).gameObject;
         Tap(Item(lobby, 0, 0).gameObject);
-        input.GetComponent<UIInput>().value = code;
+        input.GetComponent<UIInput>().value = "";
 
         lobby.Buttons.Cupon_Input(input, null, lobby.Shop.transform.GetChild(5).gameObject);
         EngineHost.Run(3);
 
-        Assert.Equal(popup, lobby.PopupLabel.text);
-        Assert.Equal(shown, lobby.PopupLabel.transform.parent.gameObject.activeSelf);
+        Assert.Equal("no such coupon", lobby.PopupLabel.text);
+        Assert.True(lobby.PopupLabel.transform.parent.gameObject.activeSelf);
         Assert.False(input.activeSelf);
         Assert.DoesNotContain(true, lobby.Menu.localCoupon);
     }

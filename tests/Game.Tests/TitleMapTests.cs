@@ -94,28 +94,32 @@ public class TitleMapTests
     }
 
     // Eight tiles from -320 to 800 scroll by mapSpeedX a frame; each one leaving at -640 is counted
-    // and laid again behind the last; eight counted tiles make the next map step.
-    [Fact]
-    public void TilesScrollAndAreReplacedBehindTheLast()
+    // and laid again behind the last, every neighbour staying 160 apart; eight counted tiles make
+    // the next map step.
+    [Theory]
+    [InlineData(-2f)]
+    [InlineData(-3f)]
+    [InlineData(-4f)]
+    public void TilesScrollAndAreReplacedBehindTheLast(float speed)
     {
+        VariableManager.Instance.mapSpeedX = speed;
         EngineHost.Step();   // laid at -320 ... 800, and moved once
-        Assert.Equal(new float[] { -322, -162, -2, 158, 318, 478, 638, 798 }, TileXs());
+        Assert.Equal(Enumerable.Range(0, 8).Select(i => -320 + 160 * i + speed).ToArray(), TileXs());
         var eventOnFirst = scenes.transform.GetChild(0).GetChild(0);
         Assert.Equal(new Vector3(10, 20, 0), eventOnFirst.localPosition);
         Assert.Equal(1, VariableManager.Instance.mapStep);   // the eight first tiles fill step 0's pattern
         Assert.Equal(8, VariableManager.Instance.entireCount);
 
         Tap();
-        EngineHost.Run(157);   // frame 160: the first tile reaches -640
-        Assert.Equal(9, VariableManager.Instance.entireCount);
-        EngineHost.Step();
-        Assert.Equal(new float[] { -482, -322, -162, -2, 158, 318, 478, 640 }, TileXs());
-
-        EngineHost.Run(7 * 80);   // seven more tiles leave: indexCounter reaches 8
-        Assert.Equal(16, VariableManager.Instance.entireCount);
+        while (VariableManager.Instance.entireCount < 16)   // eight tiles leave and are laid again
+        {
+            EngineHost.Step();
+            var xs = TileXs();
+            Assert.Equal(8, xs.Length);
+            Assert.All(xs.Zip(xs.Skip(1)), pair => Assert.Equal(160f, pair.Second - pair.First));
+        }
         Assert.Equal(2, VariableManager.Instance.mapStep);
         Assert.Equal(0, VariableManager.Instance.indexCounter);
-        Assert.Equal(8, TileXs().Length);
         Assert.Empty(EngineHost.Exceptions);
     }
 
