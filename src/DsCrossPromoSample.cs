@@ -42,7 +42,8 @@ public class DsCrossPromoSample : MonoBehaviour {
 
 	void OnApplicationFocus(bool focus) 
 	{
-		if (focus) {
+		// Before SettingInitDsPromotion there is no user to check the promotion for.
+		if (focus && _userInfoMgr != null) {
 			AdhDebug.Log ("OnApplicationFocus");
 			// Runs the promotion check again each time the app regains focus.
 			StartCoroutine (dsPromo ());

@@ -41,7 +41,7 @@ public class Items : MonoBehaviour
         // iSpriteAnimation is assigned only here, so SettingAnimation called before Start runs
         // meets a null reference.
         iSpriteAnimation = GetComponent<UISpriteAnimation>();
-        quaternion = new Quaternion();
+        quaternion = Quaternion.identity;
         vector3 = new Vector3();
     }
 

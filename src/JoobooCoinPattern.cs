@@ -77,8 +77,8 @@ public class JoobooCoinPattern : MonoBehaviour
     {
         for (int i = 0; i < positions.Length; i++)
         {
-            // Random.Range with ints excludes the upper bound, so the last prefab is never picked.
-            int randomNum = Random.Range(0, coinsPrefabs.Length - 1);
+            // Random.Range with ints excludes the upper bound, so every prefab can be picked.
+            int randomNum = Random.Range(0, coinsPrefabs.Length);
             GameObject obj = Instantiate(coinsPrefabs[randomNum]);
             obj.transform.SetParent(this.transform);
             obj.transform.localPosition = positions[i].transform.localPosition;

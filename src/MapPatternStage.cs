@@ -24,9 +24,8 @@ public class MapPatternStage : MonoBehaviour {
 
     public float GetTilesWidth()
     {
-        // The width is added onto the stored tilesWidth, so repeated calls keep growing the
-        // result.
         tiles = this.GetComponentsInChildren<Tiles>();
+        tilesWidth = 0;
 
         for (int i = 0; i < tiles.Length; i++)
         {

@@ -200,11 +200,11 @@ public class PlayerStateManager : MonoBehaviour {
     private void Awake()
     {
         
-        // A second copy destroys its own object, yet the lines below still run and overwrite
-        // instance with it for the rest of this frame.
+        // A second copy destroys its own object and leaves instance to the first.
         if (instance != null && instance != this)
         {
             Destroy(this.gameObject);
+            return;
         }
 
         instance = this;

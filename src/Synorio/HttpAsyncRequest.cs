@@ -89,8 +89,8 @@ namespace Synorio {
 		}
 
 		/// <summary>
-		/// Holds only one pending request, so a call made before the worker picks up the last one
-		/// replaces it. Returns false once the thread is stopped.
+		/// Holds only one pending request, so a call made before the last one is answered replaces
+		/// it: the last one's answer is dropped. Returns false once the thread is stopped.
 		/// </summary>
 		public bool reqeuest(string reqAsyncUrl, string reqData, Action<byte[]> callback) {
 			
@@ -109,10 +109,11 @@ namespace Synorio {
 
 		private void onAsyncRequest() {
 			while (_isThreadStop == false) {
-				if (_reqAsyncData != null) {
-					requestProc (_reqAsyncUrl, _reqAsyncData);
-
+				string reqData = _reqAsyncData;
+				if (reqData != null) {
+					// Taken before it is sent, so a request queued meanwhile waits for the next poll.
 					_reqAsyncData = null;
+					requestProc (_reqAsyncUrl, reqData);
 				}
 
 				// Polls once a second, so a request can wait up to a second before it starts.
@@ -153,6 +154,7 @@ namespace Synorio {
 					// Any status other than 200 reports null, and the body is read only for 200.
 					// GetResponse throws on error statuses, and the catch below reports null too.
 					if (res.StatusCode != HttpStatusCode.OK) {
+						res.Close();
 						toCallback(null);
 						return;
 					}
@@ -191,7 +193,8 @@ namespace Synorio {
 		/// </summary>
 		/// <param name="data">Data.</param>
 		private void toCallback(byte[] data) {
-			if (_callbackAsyncRequest != null) {
+			// A request queued while this one ran has taken over the callback.
+			if (_callbackAsyncRequest != null && _reqAsyncData == null) {
 				// The callback runs on the worker thread, not on Unity's main thread.
 				_callbackAsyncRequest (data);
 			}

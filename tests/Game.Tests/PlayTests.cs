@@ -71,6 +71,18 @@ public class PlayTests
         Assert.NotEqual(gemX, gem.transform.position.x);
     }
 
+    // A second player-state manager waking in a running life gives way to the first.
+    [Fact]
+    public void ASecondPlayerStateManagerLeavesTheFirst()
+    {
+        LifeScene.Start();
+        var first = PlayerStateManager.Instance;
+        LifeScene.Make("PlayerStateManager").AddComponent<PlayerStateManager>();
+        EngineHost.Step();
+        Assert.Same(first, PlayerStateManager.Instance);
+        Assert.Empty(EngineHost.Exceptions);
+    }
+
     [Fact]
     public void AGemComingIntoViewShowsWithItsSound()
     {

@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Concurrent;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 using Synorio;
 using UnityEngine;
@@ -30,12 +32,11 @@ public class PromoTests
         return done.Task.ContinueWith(t => { http.Dispose(); return t.Result; });
     }
 
-    // A GET and a POST come back through the callback with the body; a refused connection comes back as null.
-    [Fact]
-    public void HttpRequestAnswersThroughItsCallback()
+    // A server on this machine that answers each request with its method and body, after hold(body).
+    static HttpListener Serve(out string url, Action<string> hold = null)
     {
-        string url = "http://" + IPAddress.Loopback + ":" + FreePort() + "/";
-        using var server = new HttpListener();
+        url = "http://" + IPAddress.Loopback + ":" + FreePort() + "/";
+        var server = new HttpListener();
         server.Prefixes.Add(url);
         server.Start();
         _ = Task.Run(async () =>
@@ -44,11 +45,20 @@ public class PromoTests
             {
                 var ctx = await server.GetContextAsync();
                 string posted = new StreamReader(ctx.Request.InputStream).ReadToEnd();
+                hold?.Invoke(posted);
                 byte[] reply = Encoding.UTF8.GetBytes(ctx.Request.HttpMethod + " " + posted);
                 ctx.Response.OutputStream.Write(reply, 0, reply.Length);
                 ctx.Response.Close();
             }
         });
+        return server;
+    }
+
+    // A GET and a POST come back through the callback with the body; a refused connection comes back as null.
+    [Fact]
+    public void HttpRequestAnswersThroughItsCallback()
+    {
+        using var server = Serve(out string url);
 
         var get = Request(url, null);
         var post = Request(url, "{\"exList\":[3]}");
@@ -58,6 +68,25 @@ public class PromoTests
         Assert.Equal("GET ", get.Result);
         Assert.Equal("POST {\"exList\":[3]}", post.Result);
         Assert.Null(refused.Result);
+    }
+
+    // A request made while the last one is still being answered is sent, and only its own answer comes back.
+    [Fact]
+    public void HttpRequestQueuedDuringAnotherIsSent()
+    {
+        var firstArrived = new ManualResetEventSlim();
+        var release = new ManualResetEventSlim();
+        using var server = Serve(out string url, posted => { if (posted == "first") { firstArrived.Set(); release.Wait(10000); } });
+        var answers = new BlockingCollection<string>();
+        using var http = HttpAsyncRequest.create();
+
+        http.reqeuest(url, "first", body => answers.Add("first: " + Encoding.UTF8.GetString(body)));
+        Assert.True(firstArrived.Wait(10000));
+        http.reqeuest(url, "second", body => answers.Add("second: " + Encoding.UTF8.GetString(body)));
+        release.Set();
+
+        Assert.True(answers.TryTake(out string answer, 10000));
+        Assert.Equal("second: POST second", answer);
     }
 
     DsCrossPromoSample BuildPromo(out MainMenuManager lobby, out PopUpManager popup)

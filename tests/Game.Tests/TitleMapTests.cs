@@ -124,6 +124,21 @@ public class TitleMapTests
     }
 
     // On the death step (17) the map stops once deadIndexLegth - 1 tiles have left.
+    // A stage measures as wide as its tiles together, however often it is asked.
+    [Fact]
+    public void StageWidthIsTheSumOfItsTiles()
+    {
+        var stage = new GameObject("Stage").AddComponent<MapPatternStage>();
+        for (int i = 0; i < 2; i++)
+        {
+            var tile = Child(stage.gameObject, "Tile" + i);
+            tile.AddComponent<UI2DSprite>().width = 160;
+            tile.AddComponent<Tiles>();
+        }
+        Assert.Equal(320f, stage.GetTilesWidth());
+        Assert.Equal(320f, stage.GetTilesWidth());
+    }
+
     [Fact]
     public void DeathStepStopsTheMap()
     {
