@@ -225,8 +225,8 @@ public class UnityAdManager : MonoBehaviour
                     System.DateTime nowdateTime = System.DateTime.Now.ToLocalTime();
                     // 시간 측정을 위해 
                     {
-                        System.DateTime dateTimeValue1970 = new System.DateTime(2018, 1, 1, 0, 0, 0, 0);
-                        System.TimeSpan _timeSpan = nowdateTime - dateTimeValue1970.ToLocalTime();
+                        System.DateTime dateTimeValue2018 = new System.DateTime(2018, 1, 1, 0, 0, 0, 0);
+                        System.TimeSpan _timeSpan = nowdateTime - dateTimeValue2018.ToLocalTime();
 
                         // Whole seconds since the fixed start built above. One day after it gives
                         // 86400, and the int cast drops fractions.
