@@ -110,9 +110,7 @@ namespace Synorio
 			Vector2 canvasSize = _canvasRectForWebview.rect.size;
 
 			float smallValue = (canvasSize.x > canvasSize.y ? canvasSize.y : canvasSize.x);
-			float empyr = (standardCloseBtnSize * smallValue) / standardValue;
-
-			return empyr;
+			return (standardCloseBtnSize * smallValue) / standardValue;
 		}
 
 		/// <summary>
