@@ -60,13 +60,13 @@ namespace Synorio {
 		public static DsCrossPromotionPopup create(string serviceName, string promotionTitle, string linkUrl, 
 			Texture2D promotionImage, System.Action<bool> closedCallback) {
 
-			GameObject obj = UnityEngine.Object.Instantiate(Resources.Load("DsPromotion/DsCrossPromotionPopup")) as GameObject;
+			GameObject popupObject = UnityEngine.Object.Instantiate(Resources.Load("DsPromotion/DsCrossPromotionPopup")) as GameObject;
 
-			DsCrossPromotionPopup ret = obj.GetComponent<DsCrossPromotionPopup>();
+			DsCrossPromotionPopup popup = popupObject.GetComponent<DsCrossPromotionPopup>();
 
-			ret.init(serviceName, promotionTitle, linkUrl, promotionImage, closedCallback);
+			popup.init(serviceName, promotionTitle, linkUrl, promotionImage, closedCallback);
 
-			return ret;
+			return popup;
 		}
 
 		/// <summary>

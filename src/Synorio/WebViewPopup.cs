@@ -55,13 +55,13 @@ namespace Synorio
 			
 			// The prefab at DsPromotion/WebViewPopup under a Resources folder must carry this
 			// component.
-			GameObject obj = UnityEngine.Object.Instantiate(Resources.Load("DsPromotion/WebViewPopup")) as GameObject;
+			GameObject popupObject = UnityEngine.Object.Instantiate(Resources.Load("DsPromotion/WebViewPopup")) as GameObject;
 
-			WebViewPopup ret = obj.GetComponent<WebViewPopup>();
+			WebViewPopup popup = popupObject.GetComponent<WebViewPopup>();
 
-			ret.init(url, checkNotContainUrlForClosed, closedCallback);
+			popup.init(url, checkNotContainUrlForClosed, closedCallback);
 
-			return ret;
+			return popup;
 		}
 
 		/// <summary>
