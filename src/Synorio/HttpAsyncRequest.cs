@@ -69,8 +69,7 @@ namespace Synorio {
 			_reqAsyncData = null;
 			_tempBuffer = new byte[4096];
 
-			ThreadStart childref = new ThreadStart (onAsyncRequest);
-			_asyncThread = new Thread (childref);
+			_asyncThread = new Thread (onAsyncRequest);
 			_asyncThread.Start ();
 		}
 
