@@ -80,7 +80,7 @@ public class DsCrossPromoSample : MonoBehaviour {
 
 		// 리워드를 저장한다.
 		_userInfoMgr.cash += int.Parse( rewardJson.GetField("value").ToString() );
-		PayPromotionJewelry(int.Parse( rewardJson.GetField("value").ToString() )); ;
+		PayPromotionJewelry(int.Parse( rewardJson.GetField("value").ToString() ));
 
 		_userInfoMgr.addDsPromotionKey (promoKey);
 		setTextUserCash ();
