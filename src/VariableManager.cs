@@ -172,25 +172,25 @@ public class VariableManager : MonoBehaviour
 
     }
     
-    public void SetMapSpeed(int variable)
+    public void SetMapSpeed(int speedCode)
     {
         // Only codes 3000, 3001, 3006 and 3007 change the speed. Other values leave it as it is.
-        if(variable == 3000)
+        if(speedCode == 3000)
         {
             mapSpeedX = -2f;
             mapSpeedY = 0f;
         }
-        else if(variable == 3001)
+        else if(speedCode == 3001)
         {
             mapSpeedX = -4f;
             mapSpeedY = 0f;
         }
-        else if(variable == 3006)
+        else if(speedCode == 3006)
         {
             mapSpeedX = -1f;
             mapSpeedY = 0f;
         }
-        else if(variable == 3007)
+        else if(speedCode == 3007)
         {
             mapSpeedX = 0f;
             mapSpeedY = 0f;
