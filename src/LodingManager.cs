@@ -3,7 +3,7 @@ using UnityEngine;
 public class LodingManager : MonoBehaviour
 {
     /// <summary>
-    /// Never read or written in the code shown.
+    /// Never read or written.
     /// </summary>
     bool nextScene = false;
 }
