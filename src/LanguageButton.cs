@@ -184,7 +184,7 @@ public class LanguageButton : MonoBehaviour
         // Defaults to Korean (0) if lang_num is out of range, so an invalid value still applies
         // and saves Korean.
         int langNum = 0;
-        string jaJp = "언어 변경";
+        string message = "언어 변경";
 
 
         switch (lang_num)
@@ -192,32 +192,32 @@ public class LanguageButton : MonoBehaviour
             case 0:
                 Debug.Log("한국어로 변경");
                 langNum = 0;
-                jaJp = "한국어로 변경";
+                message = "한국어로 변경";
                 break;
             case 1: //언어 변경시
                 Debug.Log("영어로 변경");
                 langNum = 1;
-                jaJp = "Change to English";
+                message = "Change to English";
                 break;
             case 2:
                 Debug.Log("일본어로 변경");
                 langNum = 2;
-                jaJp = "日本語に変更";
+                message = "日本語に変更";
                 break;
             case 3:
                 Debug.Log("중국어 간체로 변경");
                 langNum = 3;
-                jaJp = "中文简体变更";
+                message = "中文简体变更";
                 break;
             case 4:
                 Debug.Log("중국어 번체로 변경");
                 langNum = 4;
-                jaJp = "變更爲中文繁體";
+                message = "變更爲中文繁體";
                 break;
             case 5:
                 Debug.Log("포르투칼 언어로 변경");
                 langNum = 5;
-                jaJp = "Mudar para português";
+                message = "Mudar para português";
                 break;
         }
 
@@ -230,7 +230,7 @@ public class LanguageButton : MonoBehaviour
 
         languageManager.SettingMainMenuLangauge(langNum);
         
-        ServerManager.instance.ShowPopup(jaJp);
+        ServerManager.instance.ShowPopup(message);
        
         // 언어가 변경되면 즉시 저장
         ADHDataManager.instance.SaveVELDEZADataToLocal();
