@@ -22,12 +22,12 @@ public partial class PlayerObjects : MonoBehaviour
     #region save data
 
 
-    void SaveData(InteractionObject tmpA)
+    void SaveData(InteractionObject target)
     {
         // Rounds to one decimal so pushed event times line up, e.g. 3.46 becomes 3.5; the time and
         // state stacks are pushed together and must stay paired.
         RewindManager.Ins.EventTimeStack.Push(Mathf.Round(RewindManager.Ins.RewindTime * 10f) / 10f);
-        RewindManager.Ins.stack.Push(new RewindStateStruct(parentsObject.playerAppearance, tmpA.state, tmpA, PlayerStateManager.Instance.playerAgeState, PlayerStateManager.Instance.playerHappy, parentsObject.playerActiveState));
+        RewindManager.Ins.stack.Push(new RewindStateStruct(parentsObject.playerAppearance, target.state, target, PlayerStateManager.Instance.playerAgeState, PlayerStateManager.Instance.playerHappy, parentsObject.playerActiveState));
     }
     #endregion
 }
