@@ -30,9 +30,7 @@ public class InteractionObject : MonoBehaviour {
     void Start() {
         // The name must start with five digits, for example "60041_x" gives 60041. A shorter name
         // makes Substring throw, and a non-numeric prefix makes int.Parse throw.
-        string tmpS = name;
-        tmpS = tmpS.Substring(0, 5);
-        interactionID = int.Parse(tmpS);
+        interactionID = int.Parse(name.Substring(0, 5));
         // GetComponentsInChildren returns sprites in hierarchy order, so child index n is the
         // sprite for state n, and the last entry is the choice marker.
         childObjects = GetComponentsInChildren<UI2DSprite>();
@@ -125,15 +123,15 @@ public class InteractionObject : MonoBehaviour {
 
 
    /// <summary>
-   /// Shows child a right away, without changing state or state_. The next CheckStateChange only
+   /// Shows child childIndex right away, without changing state or state_. The next CheckStateChange only
    /// redraws if state differs from state_.
    /// </summary>
-   public void ForceChangeState(int a) {
+   public void ForceChangeState(int childIndex) {
         for (int i = 0; i < childObjects.Length - 1; i++) {
             childObjects[i].gameObject.SetActive(false);
         }
-        // a must be a valid child index. Passing the last index shows the choice marker.
-        childObjects[a].gameObject.SetActive(true);
+        // childIndex must be valid. Passing the last index shows the choice marker.
+        childObjects[childIndex].gameObject.SetActive(true);
 
     }
 
@@ -168,8 +166,8 @@ public class InteractionObject : MonoBehaviour {
         }
     }
 
-    public void ChangeState(int i) {
-        state = i;
+    public void ChangeState(int newState) {
+        state = newState;
     }
     /// <summary>
     /// Runs every frame, so isChoiceActive is the only switch for the marker. Setting the marker's
@@ -333,24 +331,24 @@ public class InteractionObject : MonoBehaviour {
 
         // 60107 always records state 2, which is the state its completion branch sets below.
         if(interactionID == 60107) {
-            RewindStateStruct temp = RewindManager.Ins.stack.Pop();
-            temp.interaction = this;
-            temp.objectState = 2;
+            RewindStateStruct record = RewindManager.Ins.stack.Pop();
+            record.interaction = this;
+            record.objectState = 2;
             // The animation speed is multiplied by -3, so it reverses and runs three times faster.
             // For example, 10 fps becomes -30. Every extra call multiplies the magnitude by 3
             // again.
-            temp.interaction.GetComponentInChildren<UI2DSpriteAnimation>().framesPerSecond *= -3;
-            SetdepthState(temp);
+            record.interaction.GetComponentInChildren<UI2DSpriteAnimation>().framesPerSecond *= -3;
+            SetdepthState(record);
             // The record is pushed back in the same place, so the stack depth does not change.
-            RewindManager.Ins.stack.Push(temp);
+            RewindManager.Ins.stack.Push(record);
         }
         else {
-            RewindStateStruct temp = RewindManager.Ins.stack.Pop();
-            temp.interaction = this;
-            temp.objectState = state;
-            temp.interaction.GetComponentInChildren<UI2DSpriteAnimation>().framesPerSecond *= -3;
-            SetdepthState(temp);
-            RewindManager.Ins.stack.Push(temp);
+            RewindStateStruct record = RewindManager.Ins.stack.Pop();
+            record.interaction = this;
+            record.objectState = state;
+            record.interaction.GetComponentInChildren<UI2DSpriteAnimation>().framesPerSecond *= -3;
+            SetdepthState(record);
+            RewindManager.Ins.stack.Push(record);
         }
     }
 
@@ -1656,9 +1654,9 @@ public class InteractionObject : MonoBehaviour {
         clapCounter = 0;
         while (clapCounter <= 8) {
             if (clapCounter <= 8) {
-                float a = UnityEngine.Random.Range(-0.5f, 0);
-                float b = UnityEngine.Random.Range(-0.3f, 0.2f);
-                FontEffectManager.instance.OccerEffect(transform.position, 80011, new Vector2(a,b));
+                float offsetX = UnityEngine.Random.Range(-0.5f, 0);
+                float offsetY = UnityEngine.Random.Range(-0.3f, 0.2f);
+                FontEffectManager.instance.OccerEffect(transform.position, 80011, new Vector2(offsetX,offsetY));
                 clapCounter++;
             }
             yield return new WaitForSeconds(0.1f);
@@ -1694,11 +1692,11 @@ public class InteractionObject : MonoBehaviour {
             state = 4;
             GameStateManager.Instance.entireMapSpeed.x = GameStateManager.mapSpeedX_4; 
             isInterActive = false;
-            int a = PlayerStateManager.Instance.girlFriendType;
+            int girlFriendType = PlayerStateManager.Instance.girlFriendType;
             PlayerSkillManager.instance.familySkillLevel++;
             PlayerStateManager.Instance.familyCount++;
             // The sub-object slot is girlFriendType + 1, so girlFriendType 0 turns on slot 1.
-            SubObjectManager.ins.SetObject(a+1, true);
+            SubObjectManager.ins.SetObject(girlFriendType+1, true);
             PlayerSkillManager.instance.isFamilySkill = true;UpdownEffect.ins.HappyIncreament(0.25f);
             PlayerStateManager.Instance.isMarried = true;
 
