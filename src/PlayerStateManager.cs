@@ -77,7 +77,7 @@ public class PlayerStateManager : MonoBehaviour {
     public bool isProposeFail = false;
 
     /// <summary>
-    /// Counts loop passes while a proposal failure is pending; see TimeScale.
+    /// Counts loop passes while a proposal failure is pending; see ProposeFailWatch.
     /// </summary>
     public int isProposeFailDone = 0;
 
@@ -210,7 +210,7 @@ public class PlayerStateManager : MonoBehaviour {
         instance = this;
         friendData.Clear();
         // Starts the proposal-failure watcher; it lives only as long as this object.
-        StartCoroutine(TimeScale());
+        StartCoroutine(ProposeFailWatch());
         isTimeScaleAble = true;
         isCarProcessGoing = false;
         isMarredWithFirstLove = false;
@@ -248,7 +248,7 @@ public class PlayerStateManager : MonoBehaviour {
     /// <summary>
     /// Resolves a failed proposal into a flower-specific player state without blocking the frame.
     /// </summary>
-    IEnumerator TimeScale()
+    IEnumerator ProposeFailWatch()
     {
         while (true)
         {
