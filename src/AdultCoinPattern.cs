@@ -50,14 +50,14 @@ public class AdultCoinPattern : MonoBehaviour
         {
             if (GameStateManager.Instance.IsRewind == true)
             {
-                if (GameStateManager.Instance.gameState == 2)
+                if (GameStateManager.Instance.gameState == GameStates.MapMove2)
                 {
                     transform.Translate(new Vector2(GameStateManager.Instance.entireMapSpeed.x, 0) * Time.deltaTime);
                 }
             }
             else
             {
-                if (GameStateManager.Instance.gameState == 2)
+                if (GameStateManager.Instance.gameState == GameStates.MapMove2)
                 {
                     // The adult row scrolls at 1.2 times the base map speed.
                     transform.Translate(new Vector2(GameStateManager.mapSpeedX_1 * 1.2f, 0) * Time.deltaTime);

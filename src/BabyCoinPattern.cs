@@ -32,14 +32,14 @@ public class BabyCoinPattern : MonoBehaviour
         {
             if (GameStateManager.Instance.IsRewind == true)
             {
-                if (GameStateManager.Instance.gameState == 2)
+                if (GameStateManager.Instance.gameState == GameStates.MapMove2)
                 {
                     transform.Translate(new Vector2(GameStateManager.Instance.entireMapSpeed.x, 0) * Time.deltaTime);
                 }
             }
             else
             {
-                if (GameStateManager.Instance.gameState == 2)
+                if (GameStateManager.Instance.gameState == GameStates.MapMove2)
                 {
                     transform.Translate(new Vector2(GameStateManager.mapSpeedX_1, 0) * Time.deltaTime);
                 }

@@ -38,14 +38,14 @@ public class ChildCoinPattern : MonoBehaviour
         {
             if (GameStateManager.Instance.IsRewind == true)
             {
-                if (GameStateManager.Instance.gameState == 2)
+                if (GameStateManager.Instance.gameState == GameStates.MapMove2)
                 {
                     transform.Translate(new Vector2(GameStateManager.Instance.entireMapSpeed.x, 0) * Time.deltaTime);
                 }
             }
             else
             {
-                if (GameStateManager.Instance.gameState == 2)
+                if (GameStateManager.Instance.gameState == GameStates.MapMove2)
                 {
                     transform.Translate(new Vector2(GameStateManager.mapSpeedX_1 * 0.8f, 0) * Time.deltaTime);
                 }

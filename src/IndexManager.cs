@@ -13,8 +13,8 @@ public class IndexManager
     public const int 게임_로고 = 0;
 
     /// <summary>
-    /// Stage codes run 0 to 3; pattern scripts compare gameState against 2 directly, so renumbering
-    /// these changes when items move.
+    /// Stage codes run 0 to 3; the pattern scripts compare gameState against 게임_진행 through
+    /// GameStates.MapMove2, so renumbering these changes when items move.
     /// </summary>
     public const int 게임_로비 = 1;
 
