@@ -142,8 +142,8 @@ public class AdultCoinPattern : MonoBehaviour
             else
             {
                 // Random.Range with ints excludes the upper bound, giving 1 to 5.
-                int item_randLength = Random.Range(1, 6);
-                GameObject go = Instantiate(coinsPrefabs[item_randLength]);
+                int index = Random.Range(1, 6);
+                GameObject go = Instantiate(coinsPrefabs[index]);
                 go.transform.SetParent(this.transform);
                 go.transform.localPosition = positions[i].transform.localPosition;
                 go.transform.localScale = new Vector3(1, 1, 1);

@@ -44,9 +44,7 @@ public class JoobooCoinPattern : MonoBehaviour
         {
             if (coins[i].GetComponent<Items>().isEat == false)
             {
-                Vector3 pos = coins[i].transform.position;
-
-                if (pos.x <= -3f || coins[i].transform.position.x >= 4f)
+                if (coins[i].transform.position.x <= -3f || coins[i].transform.position.x >= 4f)
                 {
                     coins[i].gameObject.SetActive(false);
                 }
@@ -79,11 +77,11 @@ public class JoobooCoinPattern : MonoBehaviour
         {
             // Random.Range with ints excludes the upper bound, so every prefab can be picked.
             int randomNum = Random.Range(0, coinsPrefabs.Length);
-            GameObject obj = Instantiate(coinsPrefabs[randomNum]);
-            obj.transform.SetParent(this.transform);
-            obj.transform.localPosition = positions[i].transform.localPosition;
-            obj.transform.localScale = new Vector3(1, 1, 1);
-            coins.Add(obj);
+            GameObject item = Instantiate(coinsPrefabs[randomNum]);
+            item.transform.SetParent(this.transform);
+            item.transform.localPosition = positions[i].transform.localPosition;
+            item.transform.localScale = new Vector3(1, 1, 1);
+            coins.Add(item);
         }
     }
 }

@@ -52,9 +52,7 @@ public class MiddleCoinPattern : MonoBehaviour
         {
             if (coins[i].GetComponent<Items>().isEat == false)
             {
-                Vector3 pos = coins[i].transform.position;
-
-                if (pos.x <= -3f || coins[i].transform.position.x >= 4f)
+                if (coins[i].transform.position.x <= -3f || coins[i].transform.position.x >= 4f)
                 {
                     coins[i].gameObject.SetActive(false);
                 }
@@ -91,13 +89,13 @@ public class MiddleCoinPattern : MonoBehaviour
                 {
                     if (cash != null)
                     {
-                        GameObject obj = Instantiate(cash);
+                        GameObject item = Instantiate(cash);
                         // Cash is parented to its spawn point, while coins below are parented to
                         // the layout at the point's local position.
-                        obj.transform.SetParent(positions[i].transform);
-                        obj.transform.localPosition = new Vector2(0, 0);
-                        obj.transform.localScale = new Vector3(1, 1, 1);
-                        coins.Add(obj);
+                        item.transform.SetParent(positions[i].transform);
+                        item.transform.localPosition = new Vector2(0, 0);
+                        item.transform.localScale = new Vector3(1, 1, 1);
+                        coins.Add(item);
                     }
                 }
             }
@@ -107,32 +105,32 @@ public class MiddleCoinPattern : MonoBehaviour
                 // 5.
                 if (GameStateManager.Instance.Percent_Calculation(70))
                 {
-                    GameObject obj = Instantiate(coinsPrefabs[0]);
-                    obj.transform.SetParent(this.transform);
-                    obj.transform.localPosition = positions[i].transform.localPosition;
-                    obj.transform.localScale = new Vector3(1, 1, 1);
-                    coins.Add(obj);
+                    GameObject item = Instantiate(coinsPrefabs[0]);
+                    item.transform.SetParent(this.transform);
+                    item.transform.localPosition = positions[i].transform.localPosition;
+                    item.transform.localScale = new Vector3(1, 1, 1);
+                    coins.Add(item);
                 }
                 else
                 {
                     if (GameStateManager.Instance.Percent_Calculation(30))
                     {
-                        GameObject obj = Instantiate(coinsPrefabs[6]);
-                        obj.transform.SetParent(this.transform);
-                        obj.transform.localPosition = positions[i].transform.localPosition;
-                        obj.transform.localScale = new Vector3(1, 1, 1);
-                        coins.Add(obj);
+                        GameObject item = Instantiate(coinsPrefabs[6]);
+                        item.transform.SetParent(this.transform);
+                        item.transform.localPosition = positions[i].transform.localPosition;
+                        item.transform.localScale = new Vector3(1, 1, 1);
+                        coins.Add(item);
                     }
                     else
                     {
                         // Excludes 6, so this picks among prefabs 1 to 5; the array needs at least
                         // 7 entries.
                         int index = Random.Range(1, 6);
-                        GameObject obj = Instantiate(coinsPrefabs[index]);
-                        obj.transform.SetParent(this.transform);
-                        obj.transform.localPosition = positions[i].transform.localPosition;
-                        obj.transform.localScale = new Vector3(1, 1, 1);
-                        coins.Add(obj);
+                        GameObject item = Instantiate(coinsPrefabs[index]);
+                        item.transform.SetParent(this.transform);
+                        item.transform.localPosition = positions[i].transform.localPosition;
+                        item.transform.localScale = new Vector3(1, 1, 1);
+                        coins.Add(item);
                     }
                 }
             }
