@@ -44,11 +44,11 @@ public class JoobooTileManager : MonoBehaviour
     /// The child's local position is the parent's own local position plus the offset, e.g. (3, 5) +
     /// (0, -108) gives (3, -103).
     /// </summary>
-    void CreateObject(GameObject obj, GameObject positions, Vector2 detailPosition)
+    void CreateObject(GameObject prefab, GameObject parent, Vector2 detailPosition)
     {
-        GameObject cloneObject = Instantiate(obj);
-        cloneObject.transform.SetParent(positions.transform);
+        GameObject cloneObject = Instantiate(prefab);
+        cloneObject.transform.SetParent(parent.transform);
         cloneObject.transform.localScale = new Vector2(1, 1);
-        cloneObject.transform.localPosition = new Vector2(positions.transform.localPosition.x + detailPosition.x, positions.transform.localPosition.y + detailPosition.y);
+        cloneObject.transform.localPosition = new Vector2(parent.transform.localPosition.x + detailPosition.x, parent.transform.localPosition.y + detailPosition.y);
     }
 }
