@@ -32,8 +32,8 @@ public class Items : MonoBehaviour
 
     private float RewindItemSpeed = 0;
 
-    private Vector3 vector3;
-    private Quaternion quaternion;
+    private Vector3 drift;
+    private Quaternion rotation;
 
     // Start is called before the first frame update
     void Start()
@@ -41,8 +41,8 @@ public class Items : MonoBehaviour
         // iSpriteAnimation is assigned only here, so SettingAnimation called before Start runs
         // meets a null reference.
         iSpriteAnimation = GetComponent<UISpriteAnimation>();
-        quaternion = Quaternion.identity;
-        vector3 = new Vector3();
+        rotation = Quaternion.identity;
+        drift = new Vector3();
     }
 
     UISpriteAnimation iSpriteAnimation;
@@ -56,8 +56,8 @@ public class Items : MonoBehaviour
             {
                 // Only gems move by themselves, at 0.8 of mapSpeedX_1 per second on top of their
                 // parent's motion; the identity quaternion resets any rotation.
-                vector3.x = (float)(GameStateManager.mapSpeedX_1 * 0.8 * Time.deltaTime);
-                transform.SetPositionAndRotation(transform.position + vector3, quaternion);
+                drift.x = (float)(GameStateManager.mapSpeedX_1 * 0.8 * Time.deltaTime);
+                transform.SetPositionAndRotation(transform.position + drift, rotation);
             }            
         }
     }
@@ -90,34 +90,34 @@ public class Items : MonoBehaviour
                         {
                             MainMenuManager.Instance.list_data[40] = MainMenuManager.Instance.list_data_end[40];
                             MainMenuManager.Instance.list_state[40] = true;
-                            string str = string.Empty;
+                            string title = string.Empty;
                             // Language index 0 to 5 picks the popup title; an unknown index falls
                             // back to the Korean text.
                             switch (MainButtonManager.Instance.veldeza_language)
                             {
-                                case 0:
-                                    str = "인디아나 존스";
+                                case (int)GameStateManager.Language.KOREAN:
+                                    title = "인디아나 존스";
                                     break;
-                                case 1:
-                                    str = "Indiana Jones";
+                                case (int)GameStateManager.Language.ENGLISH:
+                                    title = "Indiana Jones";
                                     break;
-                                case 2:
-                                    str = "インディアナ・ジョーンズ";
+                                case (int)GameStateManager.Language.JAPANESE:
+                                    title = "インディアナ・ジョーンズ";
                                     break;
-                                case 3:
-                                    str = "夺宝奇兵";
+                                case (int)GameStateManager.Language.CHINESE_MAN:
+                                    title = "夺宝奇兵";
                                     break;
-                                case 4:
-                                    str = "奪寶奇兵";
+                                case (int)GameStateManager.Language.CHINESE_WO:
+                                    title = "奪寶奇兵";
                                     break;
-                                case 5:
-                                    str = "Indiana Jones";
+                                case (int)GameStateManager.Language.PORTUGAL:
+                                    title = "Indiana Jones";
                                     break;
                                 default:
-                                    str = "인디아나 존스";
+                                    title = "인디아나 존스";
                                     break;
                             }
-                            PopUpManager.Instance.PopUpCreate(str);
+                            PopUpManager.Instance.PopUpCreate(title);
                             // Reports progress at 100, i.e. fully unlocked; a null callback
                             // ignores the result.
                             Social.ReportProgress("ACHIEVEMENT_ID_PLACEHOLDER", 100, null);
