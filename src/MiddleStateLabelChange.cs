@@ -30,7 +30,7 @@ public class MiddleStateLabelChange : MonoBehaviour {
                     // Goal for the coin counter is 9; at or above it the digit is drawn green.
                     if (PlayerStateManager.Instance.childTileCoin >= 9)
                     {
-                        SetFontLabelSprite_(PlayerStateManager.Instance.childTileCoin);
+                        SetFontLabelSpriteGreen(PlayerStateManager.Instance.childTileCoin);
                     }
                     else
                     {
@@ -64,7 +64,7 @@ public class MiddleStateLabelChange : MonoBehaviour {
                     // Baby and boot counters use a goal of 3 instead of 9.
                     if (PlayerStateManager.Instance.childTileBaby >= 3)
                     {
-                        SetFontLabelSprite_(PlayerStateManager.Instance.childTileBaby);
+                        SetFontLabelSpriteGreen(PlayerStateManager.Instance.childTileBaby);
                     }
                     else
                     {
@@ -95,7 +95,7 @@ public class MiddleStateLabelChange : MonoBehaviour {
                 case 6:
                     if (PlayerStateManager.Instance.childTileBoot >= 3)
                     {
-                        SetFontLabelSprite_(PlayerStateManager.Instance.childTileBoot);
+                        SetFontLabelSpriteGreen(PlayerStateManager.Instance.childTileBoot);
                     }
                     else
                     {
@@ -127,7 +127,7 @@ public class MiddleStateLabelChange : MonoBehaviour {
                     // Student counters share the goal of 9.
                     if (PlayerStateManager.Instance.studentTileBook >= 9)
                     {
-                        SetFontLabelSprite_(PlayerStateManager.Instance.studentTileBook);
+                        SetFontLabelSpriteGreen(PlayerStateManager.Instance.studentTileBook);
                     }
                     else
                     {
@@ -158,7 +158,7 @@ public class MiddleStateLabelChange : MonoBehaviour {
                 case 12:
                     if (PlayerStateManager.Instance.studentTileDoctor >= 9)
                     {
-                        SetFontLabelSprite_(PlayerStateManager.Instance.studentTileDoctor);
+                        SetFontLabelSpriteGreen(PlayerStateManager.Instance.studentTileDoctor);
                     }
                     else
                     {
@@ -189,7 +189,7 @@ public class MiddleStateLabelChange : MonoBehaviour {
                 case 15:
                     if (PlayerStateManager.Instance.studentTileDrawing >= 9)
                     {
-                        SetFontLabelSprite_(PlayerStateManager.Instance.studentTileDrawing);
+                        SetFontLabelSpriteGreen(PlayerStateManager.Instance.studentTileDrawing);
                     }
                     else
                     {
@@ -220,7 +220,7 @@ public class MiddleStateLabelChange : MonoBehaviour {
                 case 18:
                     if (PlayerStateManager.Instance.studentTileSoccer >= 9)
                     {
-                        SetFontLabelSprite_(PlayerStateManager.Instance.studentTileSoccer);
+                        SetFontLabelSpriteGreen(PlayerStateManager.Instance.studentTileSoccer);
                     }
                     else
                     {
@@ -251,7 +251,7 @@ public class MiddleStateLabelChange : MonoBehaviour {
                 case 21:
                     if (PlayerStateManager.Instance.studentTileMusic >= 9)
                     {
-                        SetFontLabelSprite_(PlayerStateManager.Instance.studentTileMusic);
+                        SetFontLabelSpriteGreen(PlayerStateManager.Instance.studentTileMusic);
                     }
                     else
                     {
@@ -291,11 +291,11 @@ public class MiddleStateLabelChange : MonoBehaviour {
     /// Compares before assigning so the sprite is only set when the value changed, not on every
     /// frame.
     /// </summary>
-    void SetFontLabelSprite(int a)
+    void SetFontLabelSprite(int count)
     {
-        if (mySpr.sprite2D != resourceManager.GetSprite(a))
+        if (mySpr.sprite2D != resourceManager.GetSprite(count))
         {
-            mySpr.sprite2D = resourceManager.GetSprite(a);
+            mySpr.sprite2D = resourceManager.GetSprite(count);
         }
     }
 
@@ -303,12 +303,12 @@ public class MiddleStateLabelChange : MonoBehaviour {
     /// Green is applied only together with a sprite change, so a sprite already showing the right
     /// digit keeps its current colour.
     /// </summary>
-    void SetFontLabelSprite_(int a)
+    void SetFontLabelSpriteGreen(int count)
     {
-        if (mySpr.sprite2D != resourceManager.GetSprite(a))
+        if (mySpr.sprite2D != resourceManager.GetSprite(count))
         {
             mySpr.color = Color.green;
-            mySpr.sprite2D = resourceManager.GetSprite(a);
+            mySpr.sprite2D = resourceManager.GetSprite(count);
         }
     }
 }
