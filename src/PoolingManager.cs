@@ -20,11 +20,11 @@ public class PoolingManager : MonoBehaviour
 
         // Every child with Items becomes a pool entry and is hidden; the order follows the
         // hierarchy.
-        Items[] cashCloneStructs = GetComponentsInChildren<Items>();
+        Items[] pooledItems = GetComponentsInChildren<Items>();
 
-        for (int i = 0; i < cashCloneStructs.Length; ++i)
+        for (int i = 0; i < pooledItems.Length; ++i)
         {
-            poolGameObjects.Add(cashCloneStructs[i].gameObject);
+            poolGameObjects.Add(pooledItems[i].gameObject);
             poolGameObjects[i].SetActive(false);
         }
     }

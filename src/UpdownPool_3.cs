@@ -20,11 +20,11 @@ public class UpdownPool_3 : MonoBehaviour
         poolGameObjects = new List<GameObject>();
         poolGameObjects.Clear();
 
-        UpdownEffectDestroyer[] cashCloneStructs = GetComponentsInChildren<UpdownEffectDestroyer>();
+        UpdownEffectDestroyer[] markers = GetComponentsInChildren<UpdownEffectDestroyer>();
 
-        for (int i = 0; i < cashCloneStructs.Length; ++i)
+        for (int i = 0; i < markers.Length; ++i)
         {
-            poolGameObjects.Add(cashCloneStructs[i].gameObject);
+            poolGameObjects.Add(markers[i].gameObject);
             poolGameObjects[i].SetActive(false);
         }
     }
