@@ -87,22 +87,22 @@ public class OldItemPattern : MonoBehaviour
                 {
                     if (cash != null)
                     {
-                        GameObject obj = Instantiate(cash);
-                        obj.transform.SetParent(positions[i].transform);
-                        obj.transform.localPosition = new Vector2(0, 0);
-                        obj.transform.localScale = new Vector3(1, 1, 1);
-                        coins.Add(obj);
+                        GameObject coin = Instantiate(cash);
+                        coin.transform.SetParent(positions[i].transform);
+                        coin.transform.localPosition = new Vector2(0, 0);
+                        coin.transform.localScale = new Vector3(1, 1, 1);
+                        coins.Add(coin);
                     }
                 }
             }
             else
             {
                 int index = Random.Range(0, 2);
-                GameObject obj = Instantiate(coinsPrefabs[index]);
-                obj.transform.SetParent(positions[i].transform);
-                obj.transform.localPosition = new Vector2(0, 0);
-                obj.transform.localScale = new Vector3(1, 1, 1);
-                coins.Add(obj);
+                GameObject coin = Instantiate(coinsPrefabs[index]);
+                coin.transform.SetParent(positions[i].transform);
+                coin.transform.localPosition = new Vector2(0, 0);
+                coin.transform.localScale = new Vector3(1, 1, 1);
+                coins.Add(coin);
             }
         }
     }

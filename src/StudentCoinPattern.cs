@@ -75,20 +75,20 @@ public class StudentCoinPattern : MonoBehaviour
             if (positions[i].positionID == 0)
             {
                 int index = Random.Range(0, 2);
-                GameObject obj = Instantiate(coinsPrefabs[index]);
-                obj.transform.SetParent(positions[i].transform);
-                obj.transform.localPosition = new Vector2(0, 0);
-                obj.transform.localScale = new Vector3(1, 1, 1);
-                coins.Add(obj);
+                GameObject coin = Instantiate(coinsPrefabs[index]);
+                coin.transform.SetParent(positions[i].transform);
+                coin.transform.localPosition = new Vector2(0, 0);
+                coin.transform.localScale = new Vector3(1, 1, 1);
+                coins.Add(coin);
             }
             else if (positions[i].positionID == 1)
             {
                 int index = Random.Range(2, 5);
-                GameObject obj = Instantiate(coinsPrefabs[index]);
-                obj.transform.SetParent(positions[i].transform);
-                obj.transform.localPosition = new Vector2(0, 0);
-                obj.transform.localScale = new Vector3(1, 1, 1);
-                coins.Add(obj);
+                GameObject coin = Instantiate(coinsPrefabs[index]);
+                coin.transform.SetParent(positions[i].transform);
+                coin.transform.localPosition = new Vector2(0, 0);
+                coin.transform.localScale = new Vector3(1, 1, 1);
+                coins.Add(coin);
             }
             else if (positions[i].positionID == 2)
             {
@@ -97,62 +97,62 @@ public class StudentCoinPattern : MonoBehaviour
                 switch (GameStateManager.Instance.slid_kind_babynum)
                 {
                     case 35:
-                        GameObject obj35 = Instantiate(coinsPrefabs[3]);
-                        obj35.transform.SetParent(positions[i].transform);
-                        obj35.transform.localPosition = new Vector2(0, 0);
-                        obj35.transform.localScale = new Vector3(1, 1, 1);
-                        coins.Add(obj35);
+                        GameObject coin35 = Instantiate(coinsPrefabs[3]);
+                        coin35.transform.SetParent(positions[i].transform);
+                        coin35.transform.localPosition = new Vector2(0, 0);
+                        coin35.transform.localScale = new Vector3(1, 1, 1);
+                        coins.Add(coin35);
                         break;
                     case 36:
-                        GameObject obj36 = Instantiate(coinsPrefabs[2]);
-                        obj36.transform.SetParent(positions[i].transform);
-                        obj36.transform.localPosition = new Vector2(0, 0);
-                        obj36.transform.localScale = new Vector3(1, 1, 1);
-                        coins.Add(obj36);
+                        GameObject coin36 = Instantiate(coinsPrefabs[2]);
+                        coin36.transform.SetParent(positions[i].transform);
+                        coin36.transform.localPosition = new Vector2(0, 0);
+                        coin36.transform.localScale = new Vector3(1, 1, 1);
+                        coins.Add(coin36);
                         break;
                     case 37:
-                        GameObject obj37 = Instantiate(coinsPrefabs[1]);
-                        obj37.transform.SetParent(positions[i].transform);
-                        obj37.transform.localPosition = new Vector2(0, 0);
-                        obj37.transform.localScale = new Vector3(1, 1, 1);
-                        coins.Add(obj37);
+                        GameObject coin37 = Instantiate(coinsPrefabs[1]);
+                        coin37.transform.SetParent(positions[i].transform);
+                        coin37.transform.localPosition = new Vector2(0, 0);
+                        coin37.transform.localScale = new Vector3(1, 1, 1);
+                        coins.Add(coin37);
                         break;
                     case 38:
                         // For 38 and 43 the prefab depends on whether this is the first spawn
                         // point in hierarchy order, not on the point's ID.
                         if (i == 0)
                         {
-                            GameObject obj38science = Instantiate(coinsPrefabs[1]);
-                            obj38science.transform.SetParent(positions[i].transform);
-                            obj38science.transform.localPosition = new Vector2(0, 0);
-                            obj38science.transform.localScale = new Vector3(1, 1, 1);
-                            coins.Add(obj38science);
+                            GameObject coin38science = Instantiate(coinsPrefabs[1]);
+                            coin38science.transform.SetParent(positions[i].transform);
+                            coin38science.transform.localPosition = new Vector2(0, 0);
+                            coin38science.transform.localScale = new Vector3(1, 1, 1);
+                            coins.Add(coin38science);
                         }
                         else
                         {
-                            GameObject obj38art = Instantiate(coinsPrefabs[2]);
-                            obj38art.transform.SetParent(positions[i].transform);
-                            obj38art.transform.localPosition = new Vector2(0, 0);
-                            obj38art.transform.localScale = new Vector3(1, 1, 1);
-                            coins.Add(obj38art);
+                            GameObject coin38art = Instantiate(coinsPrefabs[2]);
+                            coin38art.transform.SetParent(positions[i].transform);
+                            coin38art.transform.localPosition = new Vector2(0, 0);
+                            coin38art.transform.localScale = new Vector3(1, 1, 1);
+                            coins.Add(coin38art);
                         }
                         break;
                     case 39:
                         {
-                            GameObject obj39 = Instantiate(coinsPrefabs[4]);
-                            obj39.transform.SetParent(positions[i].transform);
-                            obj39.transform.localPosition = new Vector2(0, 0);
-                            obj39.transform.localScale = new Vector3(1, 1, 1);
-                            coins.Add(obj39);
+                            GameObject coin39 = Instantiate(coinsPrefabs[4]);
+                            coin39.transform.SetParent(positions[i].transform);
+                            coin39.transform.localPosition = new Vector2(0, 0);
+                            coin39.transform.localScale = new Vector3(1, 1, 1);
+                            coins.Add(coin39);
                         }
                         break;
                     case 40:
                         {
-                            GameObject obj = Instantiate(coinsPrefabs[0]);
-                            obj.transform.SetParent(positions[i].transform);
-                            obj.transform.localPosition = new Vector2(0, 0);
-                            obj.transform.localScale = new Vector3(1, 1, 1);
-                            coins.Add(obj);
+                            GameObject coin = Instantiate(coinsPrefabs[0]);
+                            coin.transform.SetParent(positions[i].transform);
+                            coin.transform.localPosition = new Vector2(0, 0);
+                            coin.transform.localScale = new Vector3(1, 1, 1);
+                            coins.Add(coin);
                         }
                         break;
                     case 41:
@@ -162,19 +162,19 @@ public class StudentCoinPattern : MonoBehaviour
                     case 43:
                         if (i == 0)
                         {
-                            GameObject obj43science = Instantiate(coinsPrefabs[1]);
-                            obj43science.transform.SetParent(positions[i].transform);
-                            obj43science.transform.localPosition = new Vector2(0, 0);
-                            obj43science.transform.localScale = new Vector3(1, 1, 1);
-                            coins.Add(obj43science);
+                            GameObject coin43science = Instantiate(coinsPrefabs[1]);
+                            coin43science.transform.SetParent(positions[i].transform);
+                            coin43science.transform.localPosition = new Vector2(0, 0);
+                            coin43science.transform.localScale = new Vector3(1, 1, 1);
+                            coins.Add(coin43science);
                         }
                         else
                         {
-                            GameObject obj43art = Instantiate(coinsPrefabs[2]);
-                            obj43art.transform.SetParent(positions[i].transform);
-                            obj43art.transform.localPosition = new Vector2(0, 0);
-                            obj43art.transform.localScale = new Vector3(1, 1, 1);
-                            coins.Add(obj43art);
+                            GameObject coin43art = Instantiate(coinsPrefabs[2]);
+                            coin43art.transform.SetParent(positions[i].transform);
+                            coin43art.transform.localPosition = new Vector2(0, 0);
+                            coin43art.transform.localScale = new Vector3(1, 1, 1);
+                            coins.Add(coin43art);
                         }
                         break;
                     default:
@@ -190,11 +190,11 @@ public class StudentCoinPattern : MonoBehaviour
                 {
                     if (cash != null)
                     {
-                        GameObject obj = Instantiate(cash);
-                        obj.transform.SetParent(positions[i].transform);
-                        obj.transform.localPosition = new Vector2(0, 0);
-                        obj.transform.localScale = new Vector3(1, 1, 1);
-                        coins.Add(obj);
+                        GameObject coin = Instantiate(cash);
+                        coin.transform.SetParent(positions[i].transform);
+                        coin.transform.localPosition = new Vector2(0, 0);
+                        coin.transform.localScale = new Vector3(1, 1, 1);
+                        coins.Add(coin);
                     }
                 }
             }
