@@ -17,8 +17,7 @@ public class ObjectFolower : MonoBehaviour {
     /// </summary>
     void SetHuddle()
     {
-        Vector3 vector3 = this.transform.position;
-        if (vector3.y >= huddleHeight)
+        if (this.transform.position.y >= huddleHeight)
         {
         }
         else if (this.transform.position.y <= 18)
