@@ -140,9 +140,9 @@ public class ScenesManager : MonoBehaviour
         GameObject newGameObj = Instantiate(gameObj, parents.transform.localPosition, Quaternion.identity);
         newGameObj.transform.SetParent(parents.transform);
         newGameObj.transform.localScale = new Vector3(1, 1, 1);
-        Vector2 vector2 = gameObj.GetComponent<EventObjectManager>().position;
+        Vector2 eventPosition = gameObj.GetComponent<EventObjectManager>().position;
 
-        newGameObj.transform.localPosition = new Vector3(vector2.x, vector2.y, 0);
+        newGameObj.transform.localPosition = new Vector3(eventPosition.x, eventPosition.y, 0);
     }
     void CreateItemObject(GameObject gameObj, GameObject parents)
     {
