@@ -43,12 +43,12 @@ public class ScenesManager : MonoBehaviour
         {
             CalltheGameMenu();
             isGameStart = true;
-            VariableManager.Instance.sceneState = 2;
+            VariableManager.Instance.sceneState = GameStates.MapMove2;
         }
 
         // Runs every frame, whatever the scene state.
         SetMapStateWithCount();
-        if (VariableManager.Instance.sceneState == 2)
+        if (VariableManager.Instance.sceneState == GameStates.MapMove2)
         {
             CheckEntireCountIsChanged();
         }
