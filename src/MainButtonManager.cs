@@ -497,7 +497,7 @@ public class MainButtonManager : MonoBehaviour
 	
 	public void Start_Button()
 	{
-		bool flag = false;
+		bool adFailed = false;
 		try
 		{
 			// Any exception while checking or showing the first interstitial aborts the game start
@@ -511,37 +511,37 @@ public class MainButtonManager : MonoBehaviour
 		catch (Exception ex)
 		{
 			Debug.Log("HELLOWORLDERROR :: " + ex.ToString());
-			flag = true;
+			adFailed = true;
 		}
-		string text = "Please check \nthe network connection status.";
-		if (flag)
+		string message = "Please check \nthe network connection status.";
+		if (adFailed)
 		{
 			Debug.Log("Stop Game");
 			switch (Instance.veldeza_language)
 			{
 			case 0:
-				text = "네트워크 상황이 좋지 않습니다.\n 다시 시도해주세요.";
+				message = "네트워크 상황이 좋지 않습니다.\n 다시 시도해주세요.";
 				break;
 			case 1:
-				text = "The network connection is lost. \nplease try again.";
+				message = "The network connection is lost. \nplease try again.";
 				break;
 			case 2:
-				text = "ネットワークが不安定です。";
+				message = "ネットワークが不安定です。";
 				break;
 			case 3:
-				text = "网络连接不畅，\n请再试一次。";
+				message = "网络连接不畅，\n请再试一次。";
 				break;
 			case 4:
-				text = "網路連接不暢，\n請再試一次。";
+				message = "網路連接不暢，\n請再試一次。";
 				break;
 			case 5:
-				text = "A ligação à rede está perdido.\n por favor tente de novo.";
+				message = "A ligação à rede está perdido.\n por favor tente de novo.";
 				break;
 			default:
-				text = "The network connection is lost. \nplease try again.";
+				message = "The network connection is lost. \nplease try again.";
 				break;
 			}
-			ServerManager.instance.ShowPopup(text);
+			ServerManager.instance.ShowPopup(message);
 		}
 		else
 		{
@@ -721,22 +721,22 @@ public class MainButtonManager : MonoBehaviour
 	
 	public void GallaryClickFireObj(GameObject obj)
 	{
-		string text = string.Empty;
+		string caption = string.Empty;
 		int checker = obj.GetComponent<GallaryCtl>().checker;
 		switch (checker)
 		{
 		case 0:
-			text = MainMenuManager.Instance.ga_str_text[50];
+			caption = MainMenuManager.Instance.ga_str_text[50];
 			break;
 		case 1:
-			text = MainMenuManager.Instance.ga_str_text[51];
+			caption = MainMenuManager.Instance.ga_str_text[51];
 			break;
 		case 2:
-			text = MainMenuManager.Instance.ga_str_text[52];
+			caption = MainMenuManager.Instance.ga_str_text[52];
 			break;
 		}
 		MainMenuManager.Instance.gameObject.transform.parent.GetChild(3).GetChild(0).GetChild(3).GetChild(0).GetChild(2).GetComponent<UILabel>()
-			.text = text;
+			.text = caption;
 		MainMenuManager.Instance.gameObject.transform.parent.GetChild(3).GetChild(0).GetChild(3)
 			.GetChild(0)
 			.gameObject.SetActive(true);
@@ -748,18 +748,18 @@ public class MainButtonManager : MonoBehaviour
 	
 	public void Gallary_Click_Yes()
 	{
-		GameObject gameObject = MainMenuManager.Instance.gameObject.transform.parent.GetChild(3).GetChild(0).GetChild(3).GetChild(1).GetChild(MainMenuManager.Instance.obj_pos_num)
+		GameObject clip = MainMenuManager.Instance.gameObject.transform.parent.GetChild(3).GetChild(0).GetChild(3).GetChild(1).GetChild(MainMenuManager.Instance.obj_pos_num)
 			.gameObject;
 		MainMenuManager.Instance.gameObject.transform.parent.GetChild(3).GetChild(0).GetChild(3)
 			.GetChild(0)
 			.gameObject.SetActive(false);
-		gameObject.SetActive(true);
+		clip.SetActive(true);
 		MainMenuManager.Instance.gameObject.transform.parent.GetChild(3).GetChild(0).GetChild(3).GetChild(1).GetComponent<UI2DSprite>()
 			.enabled = true;
 		// Sets the frame rate to 0.7 times the frame count, so each clip lasts about 1.43 seconds.
 		// For example, 20 frames play at 14 fps. The int cast truncates, so fewer than 2 frames
 		// gives 0 fps.
-		gameObject.GetComponent<UI2DSpriteAnimation>().framesPerSecond = (int)((float)gameObject.GetComponent<UI2DSpriteAnimation>().frames.Length * 0.7f);
+		clip.GetComponent<UI2DSpriteAnimation>().framesPerSecond = (int)((float)clip.GetComponent<UI2DSpriteAnimation>().frames.Length * 0.7f);
 		SoundManager.PlaySound("15_sfx_MenuPick");
 	}
 	
@@ -1824,17 +1824,17 @@ public class MainButtonManager : MonoBehaviour
 	
 	public void Char_next_list(GameObject bg2)
 	{
-		bool flag = false;
+		bool answered = false;
 		for (int i = 0; i < 5; i++)
 		{
 			if (bg2.transform.GetChild(2).GetChild(i + 1).GetComponent<UILabel>()
 				.color == Color.red)
 			{
-				flag = true;
+				answered = true;
 			}
 		}
 		// Nothing advances until one of the five answers is marked red.
-		if (!flag)
+		if (!answered)
 		{
 			return;
 		}
@@ -1846,10 +1846,10 @@ public class MainButtonManager : MonoBehaviour
 				// The score row for answer j on page p is char_list_score[j + (p - 1) * 5]. It
 				// holds five comma-separated integers added to the five trait totals. For example,
 				// answer 2 on page 3 uses row 12.
-				string[] array = MainMenuManager.Instance.char_list_score[j + (MainMenuManager.Instance.page_count - 1) * 5].Split(',');
+				string[] scores = MainMenuManager.Instance.char_list_score[j + (MainMenuManager.Instance.page_count - 1) * 5].Split(',');
 				for (int k = 0; k < 5; k++)
 				{
-					MainMenuManager.Instance.char_list_endScore[k] += Convert.ToInt32(array[k]);
+					MainMenuManager.Instance.char_list_endScore[k] += Convert.ToInt32(scores[k]);
 				}
 			}
 		}
@@ -1875,11 +1875,11 @@ public class MainButtonManager : MonoBehaviour
 		{
 			// On a tie, each matching trait stops the scan with a 1 in 2 chance, so later tied
 			// traits can win. A total of 3 or more on trait 4 always forces result 4.
-			int num = Mathf.Max(MainMenuManager.Instance.char_list_endScore);
-			Debug.Log(num);
+			int topScore = Mathf.Max(MainMenuManager.Instance.char_list_endScore);
+			Debug.Log(topScore);
 			for (int m = 0; m < 5; m++)
 			{
-				if (MainMenuManager.Instance.char_list_endScore[m] == num)
+				if (MainMenuManager.Instance.char_list_endScore[m] == topScore)
 				{
 					char_num = m;
 					if (MainMenuManager.Instance.char_list_endScore[4] >= 3)
