@@ -1048,25 +1048,25 @@ public class MainButtonManager : MonoBehaviour
 				.gameObject.SetActive(true);
 			MainMenuManager.Instance.transform.parent.GetChild(4).GetChild(0).GetChild(0).GetChild(2)
 				.gameObject.SetActive(true);
-			for (int num = 0; num < 19; num++)
+			for (int item = 0; item < 19; item++)
 			{
-				shop_obj_list[num] = MainMenuManager.Instance.transform.parent.GetChild(4).GetChild(0).GetChild(0).GetChild(2).GetChild(num)
+				shop_obj_list[item] = MainMenuManager.Instance.transform.parent.GetChild(4).GetChild(0).GetChild(0).GetChild(2).GetChild(item)
 					.gameObject;
 				MainMenuManager.Instance
 					.transform.parent.GetChild(4)
 					.GetChild(0)
 					.GetChild(0)
 					.GetChild(2)
-					.GetChild(num)
+					.GetChild(item)
 					.GetChild(0)
 					.GetComponent<UI2DSprite>()
-					.sprite2D = MainMenuManager.Instance.spr_list[num + 14];
+					.sprite2D = MainMenuManager.Instance.spr_list[item + 14];
 				MainMenuManager.Instance
 					.transform.parent.GetChild(4)
 					.GetChild(0)
 					.GetChild(0)
 					.GetChild(2)
-					.GetChild(num)
+					.GetChild(item)
 					.GetChild(0)
 					.GetComponent<UI2DSprite>()
 					.MakePixelPerfect();
@@ -1075,11 +1075,11 @@ public class MainButtonManager : MonoBehaviour
 					.GetChild(0)
 					.GetChild(0)
 					.GetChild(2)
-					.GetChild(num)
+					.GetChild(item)
 					.GetChild(1)
 					.GetChild(0)
 					.GetComponent<UILabel>()
-					.text = MainMenuManager.Instance.num_list[num + 14].ToString();
+					.text = MainMenuManager.Instance.num_list[item + 14].ToString();
 			}
 			Shop_Onoff_Check();
 		}
@@ -1089,13 +1089,13 @@ public class MainButtonManager : MonoBehaviour
 			// The Place tab covers catalogue items 33 to 42 (offset 33, 10 entries). These are the
 			// same indices Shop_buy_Check treats as one group.
 			Array.Resize(ref shop_obj_list, 10);
-			for (int num2 = 0; num2 < 5; num2++)
+			for (int tab = 0; tab < 5; tab++)
 			{
-				MainMenuManager.Instance.transform.parent.GetChild(4).GetChild(0).GetChild(0).GetChild(num2).gameObject.SetActive(false);
-				menu_button.transform.parent.GetChild(num2)
+				MainMenuManager.Instance.transform.parent.GetChild(4).GetChild(0).GetChild(0).GetChild(tab).gameObject.SetActive(false);
+				menu_button.transform.parent.GetChild(tab)
 					.GetChild(0)
 					.gameObject.SetActive(false);
-				menu_button.transform.parent.GetChild(num2)
+				menu_button.transform.parent.GetChild(tab)
 					.GetChild(1)
 					.gameObject.SetActive(true);
 			}
@@ -1104,41 +1104,41 @@ public class MainButtonManager : MonoBehaviour
 				.gameObject.SetActive(true);
 			MainMenuManager.Instance.transform.parent.GetChild(4).GetChild(0).GetChild(0).GetChild(3)
 				.gameObject.SetActive(true);
-			for (int num3 = 0; num3 < 10; num3++)
+			for (int item = 0; item < 10; item++)
 			{
-				shop_obj_list[num3] = MainMenuManager.Instance.transform.parent.GetChild(4).GetChild(0).GetChild(0).GetChild(3).GetChild(num3)
+				shop_obj_list[item] = MainMenuManager.Instance.transform.parent.GetChild(4).GetChild(0).GetChild(0).GetChild(3).GetChild(item)
 					.gameObject;
 				MainMenuManager.Instance
 					.transform.parent.GetChild(4)
 					.GetChild(0)
 					.GetChild(0)
 					.GetChild(3)
-					.GetChild(num3)
+					.GetChild(item)
 					.GetChild(0)
 					.GetComponent<UI2DSprite>()
-					.sprite2D = MainMenuManager.Instance.spr_list[num3 + 33];
+					.sprite2D = MainMenuManager.Instance.spr_list[item + 33];
 				MainMenuManager.Instance
 					.transform.parent.GetChild(4)
 					.GetChild(0)
 					.GetChild(0)
 					.GetChild(3)
-					.GetChild(num3)
+					.GetChild(item)
 					.GetChild(0)
 					.GetComponent<UI2DSprite>()
 					.MakePixelPerfect();
-				// num3 1 is catalogue item 34 (1 + 33), the item without a price label.
-				if (num3 != 1)
+				// Item 1 is catalogue item 34 (1 + 33), the item without a price label.
+				if (item != 1)
 				{
 					MainMenuManager.Instance
 						.transform.parent.GetChild(4)
 						.GetChild(0)
 						.GetChild(0)
 						.GetChild(3)
-						.GetChild(num3)
+						.GetChild(item)
 						.GetChild(1)
 						.GetChild(0)
 						.GetComponent<UILabel>()
-						.text = MainMenuManager.Instance.num_list[num3 + 33].ToString();
+						.text = MainMenuManager.Instance.num_list[item + 33].ToString();
 				}
 			}
 			Shop_Onoff_Check();
@@ -1148,13 +1148,13 @@ public class MainButtonManager : MonoBehaviour
 			// The Etc tab covers catalogue items 43 to 57 (offset 43, 15 entries). These include
 			// the baby-room ranges 49 to 53 and 54 to 57.
 			Array.Resize(ref shop_obj_list, 15);
-			for (int num4 = 0; num4 < 5; num4++)
+			for (int tab = 0; tab < 5; tab++)
 			{
-				MainMenuManager.Instance.transform.parent.GetChild(4).GetChild(0).GetChild(0).GetChild(num4).gameObject.SetActive(false);
-				menu_button.transform.parent.GetChild(num4)
+				MainMenuManager.Instance.transform.parent.GetChild(4).GetChild(0).GetChild(0).GetChild(tab).gameObject.SetActive(false);
+				menu_button.transform.parent.GetChild(tab)
 					.GetChild(0)
 					.gameObject.SetActive(false);
-				menu_button.transform.parent.GetChild(num4)
+				menu_button.transform.parent.GetChild(tab)
 					.GetChild(1)
 					.gameObject.SetActive(true);
 			}
@@ -1163,25 +1163,25 @@ public class MainButtonManager : MonoBehaviour
 				.gameObject.SetActive(true);
 			MainMenuManager.Instance.transform.parent.GetChild(4).GetChild(0).GetChild(0).GetChild(4)
 				.gameObject.SetActive(true);
-			for (int num5 = 0; num5 < 15; num5++)
+			for (int item = 0; item < 15; item++)
 			{
-				shop_obj_list[num5] = MainMenuManager.Instance.transform.parent.GetChild(4).GetChild(0).GetChild(0).GetChild(4).GetChild(num5)
+				shop_obj_list[item] = MainMenuManager.Instance.transform.parent.GetChild(4).GetChild(0).GetChild(0).GetChild(4).GetChild(item)
 					.gameObject;
 				MainMenuManager.Instance
 					.transform.parent.GetChild(4)
 					.GetChild(0)
 					.GetChild(0)
 					.GetChild(4)
-					.GetChild(num5)
+					.GetChild(item)
 					.GetChild(0)
 					.GetComponent<UI2DSprite>()
-					.sprite2D = MainMenuManager.Instance.spr_list[num5 + 43];
+					.sprite2D = MainMenuManager.Instance.spr_list[item + 43];
 				MainMenuManager.Instance
 					.transform.parent.GetChild(4)
 					.GetChild(0)
 					.GetChild(0)
 					.GetChild(4)
-					.GetChild(num5)
+					.GetChild(item)
 					.GetChild(0)
 					.GetComponent<UI2DSprite>()
 					.MakePixelPerfect();
@@ -1190,11 +1190,11 @@ public class MainButtonManager : MonoBehaviour
 					.GetChild(0)
 					.GetChild(0)
 					.GetChild(4)
-					.GetChild(num5)
+					.GetChild(item)
 					.GetChild(1)
 					.GetChild(0)
 					.GetComponent<UILabel>()
-					.text = MainMenuManager.Instance.num_list[num5 + 43].ToString();
+					.text = MainMenuManager.Instance.num_list[item + 43].ToString();
 			}
 			Shop_Onoff_Check();
 		}
