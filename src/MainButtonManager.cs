@@ -1311,133 +1311,129 @@ public class MainButtonManager : MonoBehaviour
 		// fire packages record 150.
 		if (price_button.name == "J_10_Money")
 		{
-			string text2 = "보석 10개를 구매합니다.";
-			int num = Instance.veldeza_language;
-			switch (num)
+			string message = "보석 10개를 구매합니다.";
+			switch (Instance.veldeza_language)
 			{
 			case 0:
-				text2 = "보석 10개를 구매합니다.";
+				message = "보석 10개를 구매합니다.";
 				break;
 			case 1:
-				text2 = "Purchase 10 Gems.";
+				message = "Purchase 10 Gems.";
 				break;
 			case 2:
-				text2 = "宝石10個を購入します。";
+				message = "宝石10個を購入します。";
 				break;
 			case 3:
-				text2 = "购买10个宝石。";
+				message = "购买10个宝石。";
 				break;
 			case 4:
-				text2 = "購買10個寶石。";
+				message = "購買10個寶石。";
 				break;
 			case 5:
-				text2 = "Compre 10 Gemas.";
+				message = "Compre 10 Gemas.";
 				break;
 			default:
-				text2 = "보석 10개를 구매합니다.";
+				message = "보석 10개를 구매합니다.";
 				break;
 			}
 			price_button.transform.parent.parent.parent.GetChild(6).GetChild(0).GetChild(2)
-				.GetComponent<UILabel>().text = text2;
+				.GetComponent<UILabel>().text = message;
 			jewelry_count = 10;
 			price_button.transform.parent.parent.parent.GetChild(6).gameObject.SetActive(true);
 		}
 		else if (price_button.name == "J_60_Money")
 		{
-			string text2 = "보석 60개를 구매합니다.";
-			int num = Instance.veldeza_language;
-			switch (num)
+			string message = "보석 60개를 구매합니다.";
+			switch (Instance.veldeza_language)
 			{
 			case 0:
-				text2 = "보석 60개를 구매합니다.";
+				message = "보석 60개를 구매합니다.";
 				break;
 			case 1:
-				text2 = "Purchase 60 Gems.";
+				message = "Purchase 60 Gems.";
 				break;
 			case 2:
-				text2 = "宝石60個を購入します。";
+				message = "宝石60個を購入します。";
 				break;
 			case 3:
-				text2 = "购买60个宝石。";
+				message = "购买60个宝石。";
 				break;
 			case 4:
-				text2 = "購買60個寶石。";
+				message = "購買60個寶石。";
 				break;
 			case 5:
-				text2 = "Compre 60 Gemas.";
+				message = "Compre 60 Gemas.";
 				break;
 			default:
-				text2 = "보석 60개를 구매합니다.";
+				message = "보석 60개를 구매합니다.";
 				break;
 			}
 			price_button.transform.parent.parent.parent.GetChild(6).GetChild(0).GetChild(2)
-				.GetComponent<UILabel>().text = text2;
+				.GetComponent<UILabel>().text = message;
 			jewelry_count = 60;
 			price_button.transform.parent.parent.parent.GetChild(6).gameObject.SetActive(true);
 		}
 		else if (price_button.name == "J_150_Money")
 		{
-			string text2 = "보석 150개를 구매합니다.";
-			int num = Instance.veldeza_language;
-			switch (num)
+			string message = "보석 150개를 구매합니다.";
+			switch (Instance.veldeza_language)
 			{
 			case 0:
-				text2 = "보석 150개를 구매합니다.";
+				message = "보석 150개를 구매합니다.";
 				break;
 			case 1:
-				text2 = "Purchase 150 Gems.";
+				message = "Purchase 150 Gems.";
 				break;
 			case 2:
-				text2 = "宝石150個を購入します。";
+				message = "宝石150個を購入します。";
 				break;
 			case 3:
-				text2 = "购买150个宝石。";
+				message = "购买150个宝石。";
 				break;
 			case 4:
-				text2 = "購買150個寶石。";
+				message = "購買150個寶石。";
 				break;
 			case 5:
-				text2 = "Compre 150 Gemas.";
+				message = "Compre 150 Gemas.";
 				break;
 			default:
-				text2 = "보석 150개를 구매합니다.";
+				message = "보석 150개를 구매합니다.";
 				break;
 			}
 			price_button.transform.parent.parent.parent.GetChild(6).GetChild(0).GetChild(2)
-				.GetComponent<UILabel>().text = text2;
+				.GetComponent<UILabel>().text = message;
 			jewelry_count = 150;
 			price_button.transform.parent.parent.parent.GetChild(6).gameObject.SetActive(true);
 		}
 		else if (price_button.name == "J_600_Money")
 		{
-			string text2 = "보석 600개를 구매합니다.";
-			int num = Instance.veldeza_language;
-			switch (num)
+			string message = "보석 600개를 구매합니다.";
+			switch (Instance.veldeza_language)
 			{
 			case 0:
-				text2 = "보석 600개를 구매합니다.";
+				message = "보석 600개를 구매합니다.";
 				break;
 			case 1:
-				text2 = "Purchase 600 Gems.";
+				message = "Purchase 600 Gems.";
 				break;
 			case 2:
-				text2 = "宝石600個を購入します。";
+				message = "宝石600個を購入します。";
 				break;
 			case 3:
-				text2 = "购买600个宝石。";
+				message = "购买600个宝石。";
 				break;
 			case 4:
-				text2 = "購買600個寶石。";
+				message = "購買600個寶石。";
 				break;
 			case 5:
-				text2 = "Compre 600 Gemas.";
+				message = "Compre 600 Gemas.";
 				break;
 			default:
-				text2 = "보석 600개를 구매합니다.";
+				message = "보석 600개를 구매합니다.";
 				break;
 			}
 			price_button.transform.parent.parent.parent.GetChild(6).GetChild(0).GetChild(2)
-				.GetComponent<UILabel>().text = text2;
+				.GetComponent<UILabel>().text = message;
 			jewelry_count = 600;
 			price_button.transform.parent.parent.parent.GetChild(6).gameObject.SetActive(true);
 		}
@@ -1445,67 +1441,65 @@ public class MainButtonManager : MonoBehaviour
 		{
 			// These strings hold a literal backslash-n pair, which is turned into a real line
 			// break below.
-			string text2 = "루비 150개, 경찰관 직업\\n동영상 광고 20회 스킵권을 구매합니다.";
-			int num = Instance.veldeza_language;
-			switch (num)
+			string message = "루비 150개, 경찰관 직업\\n동영상 광고 20회 스킵권을 구매합니다.";
+			switch (Instance.veldeza_language)
 			{
 			case 0:
-				text2 = "루비 150개, 경찰관 직업\\n동영상 광고 20회 스킵권을 구매합니다.";
+				message = "루비 150개, 경찰관 직업\\n동영상 광고 20회 스킵권을 구매합니다.";
 				break;
 			case 1:
-				text2 = "Purchase 150 Gems + Police officer\\n+ 20 Skip Ad tickets.";
+				message = "Purchase 150 Gems + Police officer\\n+ 20 Skip Ad tickets.";
 				break;
 			case 2:
-				text2 = "宝石150個+警察官\\n+動画広告20回passチケット配布。";
+				message = "宝石150個+警察官\\n+動画広告20回passチケット配布。";
 				break;
 			case 3:
-				text2 = "宝石150个 + 警官\\n + 视频广告20次Pass卷";
+				message = "宝石150个 + 警官\\n + 视频广告20次Pass卷";
 				break;
 			case 4:
-				text2 = "寶石150個 + 警官\\n+ 視頻廣告20次Pass卷";
+				message = "寶石150個 + 警官\\n+ 視頻廣告20次Pass卷";
 				break;
 			case 5:
-				text2 = "Compre 150 Gemas + Policial\\n+ 20 Tickets de pular Ad";
+				message = "Compre 150 Gemas + Policial\\n+ 20 Tickets de pular Ad";
 				break;
 			default:
-				text2 = "루비 150개, 경찰관 직업\\n동영상 광고 20회 스킵권을 구매합니다.";
+				message = "루비 150개, 경찰관 직업\\n동영상 광고 20회 스킵권을 구매합니다.";
 				break;
 			}
 			price_button.transform.parent.parent.parent.GetChild(6).GetChild(0).GetChild(2)
-				.GetComponent<UILabel>().text = text2.Replace("\\n", "\n");
+				.GetComponent<UILabel>().text = message.Replace("\\n", "\n");
 			jewelry_count = 150;
 			price_button.transform.parent.parent.parent.GetChild(6).gameObject.SetActive(true);
 		}
 		else if (price_button.name == "J_Fire_Money")
 		{
-			string text2 = "루비 150개, 소방관 직업\\n동영상 광고 20회 스킵권을 구매합니다.";
-			int num = Instance.veldeza_language;
-			switch (num)
+			string message = "루비 150개, 소방관 직업\\n동영상 광고 20회 스킵권을 구매합니다.";
+			switch (Instance.veldeza_language)
 			{
 			case 0:
-				text2 = "루비 150개, 소방관 직업\\n동영상 광고 20회 스킵권을 구매합니다.";
+				message = "루비 150개, 소방관 직업\\n동영상 광고 20회 스킵권을 구매합니다.";
 				break;
 			case 1:
-				text2 = "Purchase 150 Gems + Fireman \\n+ 20 Skip Ad tickets.";
+				message = "Purchase 150 Gems + Fireman \\n+ 20 Skip Ad tickets.";
 				break;
 			case 2:
-				text2 = "宝石150個+消防官\\n+動画広告20回passチケット配布。";
+				message = "宝石150個+消防官\\n+動画広告20回passチケット配布。";
 				break;
 			case 3:
-				text2 = "领取宝石 150个+ 消防员\\n+视频 广告 20次 pass卷。 ";
+				message = "领取宝石 150个+ 消防员\\n+视频 广告 20次 pass卷。 ";
 				break;
 			case 4:
-				text2 = "領取寶石 150個+ 消防員\\n+視頻 廣告 20次 pass卷。";
+				message = "領取寶石 150個+ 消防員\\n+視頻 廣告 20次 pass卷。";
 				break;
 			case 5:
-				text2 = "Compre 150 Gemas+ Bombeiro\\n+20 Tickets de pular Ad";
+				message = "Compre 150 Gemas+ Bombeiro\\n+20 Tickets de pular Ad";
 				break;
 			default:
-				text2 = "루비 150개, 소방관 직업\\n동영상 광고 20회 스킵권을 구매합니다.";
+				message = "루비 150개, 소방관 직업\\n동영상 광고 20회 스킵권을 구매합니다.";
 				break;
 			}
 			price_button.transform.parent.parent.parent.GetChild(6).GetChild(0).GetChild(2)
-				.GetComponent<UILabel>().text = text2.Replace("\\n", "\n");
+				.GetComponent<UILabel>().text = message.Replace("\\n", "\n");
 			jewelry_count = 150;
 			price_button.transform.parent.parent.parent.GetChild(6).gameObject.SetActive(true);
 		}
