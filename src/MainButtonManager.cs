@@ -203,8 +203,8 @@ public class MainButtonManager : MonoBehaviour
 				DateTime now = DateTime.Now;
 				// Stores the time of this view as whole seconds since 2018-01-01 local time. For
 				// example, 2018-01-02 00:00:30 gives 86430.
-				TimeSpan timeSpan = now.ToLocalTime() - new DateTime(2018, 1, 1, 0, 0, 0, 0).ToLocalTime();
-				lastADView = (int)timeSpan.TotalSeconds;
+				TimeSpan elapsed = now.ToLocalTime() - new DateTime(2018, 1, 1, 0, 0, 0, 0).ToLocalTime();
+				lastADView = (int)elapsed.TotalSeconds;
 				MainMenuManager.Instance.gameObject.transform.parent.GetChild(2).gameObject.SetActive(false);
 				MainMenuManager.Instance.movie_State = true;
 				// Resets the ad cooldown slider so the next free reward waits again.
@@ -436,7 +436,7 @@ public class MainButtonManager : MonoBehaviour
 		}
 		SoundManager.PlaySound("15_sfx_MenuPick");
 		infor.gameObject.SetActive(false);
-		StartCoroutine(Stop(infor));
+		StartCoroutine(FinishShare(infor));
 		// Flags the app as going to background so returning from the browser is handled as an ad
 		// return.
 		GoogleAdMobManager.Instance.isAdgoingBackground = true;
@@ -446,7 +446,7 @@ public class MainButtonManager : MonoBehaviour
 	/// Waits 5 seconds after the share page opens before granting anything. The blind blocks input
 	/// meanwhile.
 	/// </summary>
-	private IEnumerator Stop(GameObject infor)
+	private IEnumerator FinishShare(GameObject infor)
 	{
 		blackShareBlind.SetActive(true);
 		yield return new WaitForSeconds(5f);
@@ -1567,12 +1567,10 @@ public class MainButtonManager : MonoBehaviour
 		value_temp[1] = 0f;
 		shop_Ui.SetActive(false);
 		// Saves the full game state as JSON each time the shop closes.
-		OldLifeData veldeZaDataClass = new OldLifeData();
-		veldeZaDataClass.SettingValues();
-		string data = JsonUtility.ToJson(veldeZaDataClass);
-		ADHDataManager.instance.SaveJsontoLocal(data);
-		data = null;
-		veldeZaDataClass = null;
+		OldLifeData saveData = new OldLifeData();
+		saveData.SettingValues();
+		ADHDataManager.instance.SaveJsontoLocal(JsonUtility.ToJson(saveData));
+		saveData = null;
 		SoundManager.PlaySound("15_sfx_MenuPick");
 		// An interstitial shows on every third shop exit. The counter goes 0, 1, 2, and the ad
 		// shows on the exit that finds 2. The counter resets to 0 even if the ad was not loaded or

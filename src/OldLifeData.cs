@@ -129,9 +129,9 @@ public class OldLifeData
             // way for the delay to mean anything. Example: now 1000 s, lastADView 400 s, delay 600
             // s.
             System.DateTime now = System.DateTime.Now.ToLocalTime();
-            System.TimeSpan m = now - new System.DateTime(2018, 1, 1).ToLocalTime();
+            System.TimeSpan elapsed = now - new System.DateTime(2018, 1, 1).ToLocalTime();
             // Cast to int overflows after about 68 years of seconds.
-            int nowTime = (int)m.TotalSeconds;
+            int nowTime = (int)elapsed.TotalSeconds;
 			MainMenuManager.Instance.movie_delayTime = nowTime - MainButtonManager.Instance.lastADView;
         }
         else
