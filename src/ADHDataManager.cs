@@ -1,8 +1,8 @@
 using System.IO;
 using UnityEngine;
 
-// Stands in for the maker's save manager, which is not in the repository: it writes the OldLifeData
-// snapshot as JSON under Application.persistentDataPath and loads it back at start.
+// Writes the OldLifeData snapshot as JSON under Application.persistentDataPath and loads it back
+// at start.
 public class ADHDataManager : MonoBehaviour
 {
     public static ADHDataManager instance;
