@@ -56,7 +56,7 @@ public class JoobooCoinPattern : MonoBehaviour
                         // shown.
                         if (coins[i].activeInHierarchy == false && !GameStateManager.Instance.IsRewind)
                         {
-                            if (coins[i].GetComponent<Items>().ownType == 20028)
+                            if (coins[i].GetComponent<Items>().ownType == IndexManager.아이템_보석)
                             {
                                 SoundManager.PlaySound("12_sfx_ShootingStar");
                             }
@@ -77,11 +77,11 @@ public class JoobooCoinPattern : MonoBehaviour
         {
             // Random.Range with ints excludes the upper bound, so every prefab can be picked.
             int randomNum = Random.Range(0, coinsPrefabs.Length);
-            GameObject item = Instantiate(coinsPrefabs[randomNum]);
-            item.transform.SetParent(this.transform);
-            item.transform.localPosition = positions[i].transform.localPosition;
-            item.transform.localScale = new Vector3(1, 1, 1);
-            coins.Add(item);
+            GameObject coin = Instantiate(coinsPrefabs[randomNum]);
+            coin.transform.SetParent(this.transform);
+            coin.transform.localPosition = positions[i].transform.localPosition;
+            coin.transform.localScale = new Vector3(1, 1, 1);
+            coins.Add(coin);
         }
     }
 }

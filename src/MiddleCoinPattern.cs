@@ -62,7 +62,7 @@ public class MiddleCoinPattern : MonoBehaviour
                     {
                         if (coins[i].activeInHierarchy == false && !GameStateManager.Instance.IsRewind)
                         {
-                            if (coins[i].GetComponent<Items>().ownType == 20028)
+                            if (coins[i].GetComponent<Items>().ownType == IndexManager.아이템_보석)
                             {
                                 SoundManager.PlaySound("12_sfx_ShootingStar");
                             }
@@ -89,13 +89,13 @@ public class MiddleCoinPattern : MonoBehaviour
                 {
                     if (cash != null)
                     {
-                        GameObject item = Instantiate(cash);
+                        GameObject coin = Instantiate(cash);
                         // Cash is parented to its spawn point, while coins below are parented to
                         // the layout at the point's local position.
-                        item.transform.SetParent(positions[i].transform);
-                        item.transform.localPosition = new Vector2(0, 0);
-                        item.transform.localScale = new Vector3(1, 1, 1);
-                        coins.Add(item);
+                        coin.transform.SetParent(positions[i].transform);
+                        coin.transform.localPosition = new Vector2(0, 0);
+                        coin.transform.localScale = new Vector3(1, 1, 1);
+                        coins.Add(coin);
                     }
                 }
             }
@@ -105,32 +105,32 @@ public class MiddleCoinPattern : MonoBehaviour
                 // 5.
                 if (GameStateManager.Instance.Percent_Calculation(70))
                 {
-                    GameObject item = Instantiate(coinsPrefabs[0]);
-                    item.transform.SetParent(this.transform);
-                    item.transform.localPosition = positions[i].transform.localPosition;
-                    item.transform.localScale = new Vector3(1, 1, 1);
-                    coins.Add(item);
+                    GameObject coin = Instantiate(coinsPrefabs[0]);
+                    coin.transform.SetParent(this.transform);
+                    coin.transform.localPosition = positions[i].transform.localPosition;
+                    coin.transform.localScale = new Vector3(1, 1, 1);
+                    coins.Add(coin);
                 }
                 else
                 {
                     if (GameStateManager.Instance.Percent_Calculation(30))
                     {
-                        GameObject item = Instantiate(coinsPrefabs[6]);
-                        item.transform.SetParent(this.transform);
-                        item.transform.localPosition = positions[i].transform.localPosition;
-                        item.transform.localScale = new Vector3(1, 1, 1);
-                        coins.Add(item);
+                        GameObject coin = Instantiate(coinsPrefabs[6]);
+                        coin.transform.SetParent(this.transform);
+                        coin.transform.localPosition = positions[i].transform.localPosition;
+                        coin.transform.localScale = new Vector3(1, 1, 1);
+                        coins.Add(coin);
                     }
                     else
                     {
                         // Excludes 6, so this picks among prefabs 1 to 5; the array needs at least
                         // 7 entries.
                         int index = Random.Range(1, 6);
-                        GameObject item = Instantiate(coinsPrefabs[index]);
-                        item.transform.SetParent(this.transform);
-                        item.transform.localPosition = positions[i].transform.localPosition;
-                        item.transform.localScale = new Vector3(1, 1, 1);
-                        coins.Add(item);
+                        GameObject coin = Instantiate(coinsPrefabs[index]);
+                        coin.transform.SetParent(this.transform);
+                        coin.transform.localPosition = positions[i].transform.localPosition;
+                        coin.transform.localScale = new Vector3(1, 1, 1);
+                        coins.Add(coin);
                     }
                 }
             }
