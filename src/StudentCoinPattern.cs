@@ -51,7 +51,7 @@ public class StudentCoinPattern : MonoBehaviour
                     {
                         if (coins[i].activeInHierarchy == false && !GameStateManager.Instance.IsRewind)
                         {
-                            if (coins[i].GetComponent<Items>().ownType == 20028)
+                            if (coins[i].GetComponent<Items>().ownType == IndexManager.아이템_보석)
                             {
                                 SoundManager.PlaySound("12_sfx_ShootingStar");
                             }
