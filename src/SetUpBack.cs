@@ -26,7 +26,7 @@ public class SetUpBack : MonoBehaviour
             {
                 // For other ids, CloseTheDoor runs first when gameState is 2, and then the window
                 // hides.
-                if (GameStateManager.Instance.gameState == 2)
+                if (GameStateManager.Instance.gameState == GameStates.MapMove2)
                 {
                     OptionButtonManager.Instance.CloseTheDoor();
                 }

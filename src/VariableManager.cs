@@ -161,7 +161,7 @@ public class VariableManager : MonoBehaviour
 
     public void PlayTheGame()
     {
-        sceneState = 2;
+        sceneState = GameStates.MapMove2;
         mapSpeedX = -2f;
     }
 
