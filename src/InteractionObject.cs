@@ -967,17 +967,17 @@ public class InteractionObject : MonoBehaviour {
                                     MainMenuManager.Instance.list_data[13] = MainMenuManager.Instance.list_data_end[13];
                                     MainMenuManager.Instance.list_state[13] = true;
                                     #region 23.12.23 칭호 다각화 우수 사원 Employee of the month
-                                    string content13 = string.Empty;
+                                    string content = string.Empty;
                                     switch (MainButtonManager.Instance.veldeza_language) {
-                                        case (int)GameStateManager.Language.KOREAN: content13 = "우수 사원"; break;
-                                        case (int)GameStateManager.Language.ENGLISH: content13 = "Employee of the month"; break;
-                                        case (int)GameStateManager.Language.JAPANESE: content13 = "優秀社員"; break;
-                                        case (int)GameStateManager.Language.CHINESE_MAN: content13 = "优秀职员"; break;
-                                        case (int)GameStateManager.Language.CHINESE_WO: content13 = "優秀職員"; break;
-                                        case (int)GameStateManager.Language.PORTUGAL: content13 = "Empregado do mês"; break;
-                                        default: content13 = "우수 사원"; break;
+                                        case (int)GameStateManager.Language.KOREAN: content = "우수 사원"; break;
+                                        case (int)GameStateManager.Language.ENGLISH: content = "Employee of the month"; break;
+                                        case (int)GameStateManager.Language.JAPANESE: content = "優秀社員"; break;
+                                        case (int)GameStateManager.Language.CHINESE_MAN: content = "优秀职员"; break;
+                                        case (int)GameStateManager.Language.CHINESE_WO: content = "優秀職員"; break;
+                                        case (int)GameStateManager.Language.PORTUGAL: content = "Empregado do mês"; break;
+                                        default: content = "우수 사원"; break;
                                     }
-                                    PopUpManager.Instance.PopUpCreate(content13);
+                                    PopUpManager.Instance.PopUpCreate(content);
                                     #endregion
                                     MainMenuManager.Instance.jewelryCount += 1;
                                     Social.ReportProgress("ACHIEVEMENT_ID_EMPLOYEE", 100, null);
@@ -1019,17 +1019,17 @@ public class InteractionObject : MonoBehaviour {
                                     MainMenuManager.Instance.list_data[13] = MainMenuManager.Instance.list_data_end[13];
                                     MainMenuManager.Instance.list_state[13] = true;
                                     #region 23.12.23 칭호 다각화 우수 사원 Employee of the month
-                                    string Content13 = string.Empty;
+                                    string content = string.Empty;
                                     switch (MainButtonManager.Instance.veldeza_language) {
-                                        case (int)GameStateManager.Language.KOREAN: Content13 = "우수 사원"; break;
-                                        case (int)GameStateManager.Language.ENGLISH: Content13 = "Employee of the month"; break;
-                                        case (int)GameStateManager.Language.JAPANESE: Content13 = "優秀社員"; break;
-                                        case (int)GameStateManager.Language.CHINESE_MAN: Content13 = "优秀职员"; break;
-                                        case (int)GameStateManager.Language.CHINESE_WO: Content13 = "優秀職員"; break;
-                                        case (int)GameStateManager.Language.PORTUGAL: Content13 = "Empregado do mês"; break;
-                                        default: Content13 = "우수 사원"; break;
+                                        case (int)GameStateManager.Language.KOREAN: content = "우수 사원"; break;
+                                        case (int)GameStateManager.Language.ENGLISH: content = "Employee of the month"; break;
+                                        case (int)GameStateManager.Language.JAPANESE: content = "優秀社員"; break;
+                                        case (int)GameStateManager.Language.CHINESE_MAN: content = "优秀职员"; break;
+                                        case (int)GameStateManager.Language.CHINESE_WO: content = "優秀職員"; break;
+                                        case (int)GameStateManager.Language.PORTUGAL: content = "Empregado do mês"; break;
+                                        default: content = "우수 사원"; break;
                                     }
-                                    PopUpManager.Instance.PopUpCreate(Content13);
+                                    PopUpManager.Instance.PopUpCreate(content);
 #endregion
 
                                     MainMenuManager.Instance.jewelryCount += 1;
@@ -1113,17 +1113,17 @@ public class InteractionObject : MonoBehaviour {
                                 MainMenuManager.Instance.list_data[8] = MainMenuManager.Instance.list_data_end[8];
                                 MainMenuManager.Instance.list_state[8] = true;
                                 #region 23.12.23 칭호 다각화 신의 Divine Doctor
-                                string content8 = string.Empty;
+                                string content = string.Empty;
                                 switch (MainButtonManager.Instance.veldeza_language) {
-                                    case (int)GameStateManager.Language.KOREAN: content8 = "신의"; break;
-                                    case (int)GameStateManager.Language.ENGLISH: content8 = "Divine Doctor"; break;
-                                    case (int)GameStateManager.Language.JAPANESE: content8 = "神の医者"; break;
-                                    case (int)GameStateManager.Language.CHINESE_MAN: content8 = "神医"; break;
-                                    case (int)GameStateManager.Language.CHINESE_WO: content8 = "神醫"; break;
-                                    case (int)GameStateManager.Language.PORTUGAL: content8 = "Doutor Divino"; break;
-                                    default: content8 = "신의"; break;
+                                    case (int)GameStateManager.Language.KOREAN: content = "신의"; break;
+                                    case (int)GameStateManager.Language.ENGLISH: content = "Divine Doctor"; break;
+                                    case (int)GameStateManager.Language.JAPANESE: content = "神の医者"; break;
+                                    case (int)GameStateManager.Language.CHINESE_MAN: content = "神医"; break;
+                                    case (int)GameStateManager.Language.CHINESE_WO: content = "神醫"; break;
+                                    case (int)GameStateManager.Language.PORTUGAL: content = "Doutor Divino"; break;
+                                    default: content = "신의"; break;
                                 }
-                                PopUpManager.Instance.PopUpCreate(content8);
+                                PopUpManager.Instance.PopUpCreate(content);
                                 #endregion
                                 MainMenuManager.Instance.jewelryCount += 1;
                                 Social.ReportProgress("ACHIEVEMENT_ID_DOCTOR", 100, null);
@@ -1226,17 +1226,17 @@ public class InteractionObject : MonoBehaviour {
                                 MainMenuManager.Instance.list_state[10] = true;
 
                                 #region 23.12.23 칭호 다각화 평온한 얼굴 Calm face
-                                string content10 = string.Empty;
+                                string content = string.Empty;
                                 switch (MainButtonManager.Instance.veldeza_language) {
-                                    case (int)GameStateManager.Language.KOREAN: content10 = "참 쉽죠?"; break;
-                                    case (int)GameStateManager.Language.ENGLISH: content10 = "‘Easy, isn’t it?’"; break;
-                                    case (int)GameStateManager.Language.JAPANESE: content10 = "実に簡単でしょう?"; break;
-                                    case (int)GameStateManager.Language.CHINESE_MAN: content10 = "真的很容易吧?"; break;
-                                    case (int)GameStateManager.Language.CHINESE_WO: content10 ="真的很容易吧?"; break;
-                                    case (int)GameStateManager.Language.PORTUGAL: content10 = "Fácil, não?"; break;
-                                    default: content10 = "참 쉽죠?"; break;
+                                    case (int)GameStateManager.Language.KOREAN: content = "참 쉽죠?"; break;
+                                    case (int)GameStateManager.Language.ENGLISH: content = "‘Easy, isn’t it?’"; break;
+                                    case (int)GameStateManager.Language.JAPANESE: content = "実に簡単でしょう?"; break;
+                                    case (int)GameStateManager.Language.CHINESE_MAN: content = "真的很容易吧?"; break;
+                                    case (int)GameStateManager.Language.CHINESE_WO: content ="真的很容易吧?"; break;
+                                    case (int)GameStateManager.Language.PORTUGAL: content = "Fácil, não?"; break;
+                                    default: content = "참 쉽죠?"; break;
                                 }
-                                PopUpManager.Instance.PopUpCreate(content10);
+                                PopUpManager.Instance.PopUpCreate(content);
                                 #endregion
                                 MainMenuManager.Instance.jewelryCount += 1;
                                 Social.ReportProgress("ACHIEVEMENT_ID_EASY", 100, null);
@@ -1281,17 +1281,17 @@ public class InteractionObject : MonoBehaviour {
                                 MainMenuManager.Instance.list_data[14] = MainMenuManager.Instance.list_data_end[14];
                                 MainMenuManager.Instance.list_state[14] = true;
                                 #region 23.12.23 칭호 다각화 근로 전문가 Construction expert
-                                string content14 = string.Empty;
+                                string content = string.Empty;
                                 switch (MainButtonManager.Instance.veldeza_language) {
-                                    case (int)GameStateManager.Language.KOREAN: content14 = "근로 전문가"; break;
-                                    case (int)GameStateManager.Language.ENGLISH: content14 = "Construction expert"; break;
-                                    case (int)GameStateManager.Language.JAPANESE: content14 = "労働専門家"; break;
-                                    case (int)GameStateManager.Language.CHINESE_MAN: content14 = "建设专家"; break;
-                                    case (int)GameStateManager.Language.CHINESE_WO: content14 = "建設專家"; break;
-                                    case (int)GameStateManager.Language.PORTUGAL: content14 = "Expert em construção"; break;
-                                    default: content14 = "근로 전문가"; break;
+                                    case (int)GameStateManager.Language.KOREAN: content = "근로 전문가"; break;
+                                    case (int)GameStateManager.Language.ENGLISH: content = "Construction expert"; break;
+                                    case (int)GameStateManager.Language.JAPANESE: content = "労働専門家"; break;
+                                    case (int)GameStateManager.Language.CHINESE_MAN: content = "建设专家"; break;
+                                    case (int)GameStateManager.Language.CHINESE_WO: content = "建設專家"; break;
+                                    case (int)GameStateManager.Language.PORTUGAL: content = "Expert em construção"; break;
+                                    default: content = "근로 전문가"; break;
                                 }
-                                PopUpManager.Instance.PopUpCreate(content14);
+                                PopUpManager.Instance.PopUpCreate(content);
                                 #endregion
                                 MainMenuManager.Instance.jewelryCount += 1;
                                 Social.ReportProgress("ACHIEVEMENT_ID_CONSTRUCTION", 100, null);
@@ -1472,17 +1472,17 @@ public class InteractionObject : MonoBehaviour {
                                 MainMenuManager.Instance.list_state[9] = true;
 
                                 #region 23.12.23 칭호 다각화 오 캡틴 마이 캡틴 ‘Oh captain my captain’
-                                string content9 = string.Empty;
+                                string content = string.Empty;
                                 switch (MainButtonManager.Instance.veldeza_language) {
-                                    case (int)GameStateManager.Language.KOREAN: content9 = "오 캡틴 마이 캡틴"; break;
-                                    case (int)GameStateManager.Language.ENGLISH: content9 = "‘Oh captain my captain’"; break;
-                                    case (int)GameStateManager.Language.JAPANESE: content9 = "オーキャプテン、マイキャプテン"; break;
-                                    case (int)GameStateManager.Language.CHINESE_MAN: content9 = "'Oh captain my captain'"; break;
-                                    case (int)GameStateManager.Language.CHINESE_WO: content9 = "'Oh captain my captain'"; break;
-                                    case (int)GameStateManager.Language.PORTUGAL: content9 = "'Oh capitão, meu capitão'"; break;
-                                    default: content9 = "오 캡틴 마이 캡틴"; break;
+                                    case (int)GameStateManager.Language.KOREAN: content = "오 캡틴 마이 캡틴"; break;
+                                    case (int)GameStateManager.Language.ENGLISH: content = "‘Oh captain my captain’"; break;
+                                    case (int)GameStateManager.Language.JAPANESE: content = "オーキャプテン、マイキャプテン"; break;
+                                    case (int)GameStateManager.Language.CHINESE_MAN: content = "'Oh captain my captain'"; break;
+                                    case (int)GameStateManager.Language.CHINESE_WO: content = "'Oh captain my captain'"; break;
+                                    case (int)GameStateManager.Language.PORTUGAL: content = "'Oh capitão, meu capitão'"; break;
+                                    default: content = "오 캡틴 마이 캡틴"; break;
                                 }
-                                PopUpManager.Instance.PopUpCreate(content9);
+                                PopUpManager.Instance.PopUpCreate(content);
                                 #endregion
 
                                 MainMenuManager.Instance.jewelryCount += 1;
@@ -1530,17 +1530,17 @@ public class InteractionObject : MonoBehaviour {
                                 MainMenuManager.Instance.list_data[11] = MainMenuManager.Instance.list_data_end[11];
                                 MainMenuManager.Instance.list_state[11] = true;
                                 #region 23.12.23 칭호 다각화 축구의 전설 Soccer legend
-                                string content11 = string.Empty;
+                                string content = string.Empty;
                                 switch (MainButtonManager.Instance.veldeza_language) {
-                                    case (int)GameStateManager.Language.KOREAN: content11 = "축구의 전설"; break;
-                                    case (int)GameStateManager.Language.ENGLISH: content11 = "Soccer legend"; break;
-                                    case (int)GameStateManager.Language.JAPANESE: content11 = "サッカーの伝説"; break;
-                                    case (int)GameStateManager.Language.CHINESE_MAN: content11 = "足球传奇"; break;
-                                    case (int)GameStateManager.Language.CHINESE_WO: content11 = "足球傳奇"; break;
-                                    case (int)GameStateManager.Language.PORTUGAL: content11 = "Lenda do futebol"; break;
-                                    default: content11 = "축구의 전설"; break;
+                                    case (int)GameStateManager.Language.KOREAN: content = "축구의 전설"; break;
+                                    case (int)GameStateManager.Language.ENGLISH: content = "Soccer legend"; break;
+                                    case (int)GameStateManager.Language.JAPANESE: content = "サッカーの伝説"; break;
+                                    case (int)GameStateManager.Language.CHINESE_MAN: content = "足球传奇"; break;
+                                    case (int)GameStateManager.Language.CHINESE_WO: content = "足球傳奇"; break;
+                                    case (int)GameStateManager.Language.PORTUGAL: content = "Lenda do futebol"; break;
+                                    default: content = "축구의 전설"; break;
                                 }
-                                PopUpManager.Instance.PopUpCreate(content11);
+                                PopUpManager.Instance.PopUpCreate(content);
                                 #endregion
                                 MainMenuManager.Instance.jewelryCount += 1;
                                 Social.ReportProgress("ACHIEVEMENT_ID_SOCCER", 100, null);
